@@ -115,10 +115,10 @@ namespace FanControl
 			// 
 			this.dud_flowsens_time.BackColor = System.Drawing.Color.Black;
 			this.dud_flowsens_time.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.dud_flowsens_time.DataBindings.Add(new System.Windows.Forms.Binding("SelectedIndex", global::FanControl.Properties.Settings.Default, "flowsens_unit", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			this.dud_flowsens_time.ForeColor = System.Drawing.Color.Silver;
 			this.dud_flowsens_time.Items.Add("litre/minutes");
 			this.dud_flowsens_time.Items.Add("litre/hour");
+			this.dud_flowsens_time.DataBindings.Add(new System.Windows.Forms.Binding("SelectedIndex", global::FanControl.Properties.Settings.Default, "flowsens_unit", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			this.dud_flowsens_time.Location = new System.Drawing.Point(199, 105);
 			this.dud_flowsens_time.Name = "dud_flowsens_time";
 			this.dud_flowsens_time.SelectedIndex = global::FanControl.Properties.Settings.Default.flowsens_unit;

@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.Timers;
 
 using ZedGraph;
-using FanControl.ClassUSB;
-using FanControl.ClassDiagram;
 using Reflection = System.Reflection;
 
 namespace FanControl
@@ -34,8 +32,56 @@ namespace FanControl
 			mydiag.init_lineitems(ref _mypane, System.Convert.ToInt16(nud_dg_maxpoints.Value));
 			mydiag.init_textitems(ref _mypane);
 			mydiag.init_diagramm(ref _mypane);
+			init_application_setting();
 
 			this.open_connection();
+		}
+
+		/// <summary>
+		/// Opens the controller chosen in nud_device_nb. Polling and the chart start only after a
+		/// successful open and one first read.
+		/// </summary>
+		private void open_connection()
+		{
+			if (myusb.Init_USB((byte)nud_device_nb.Value))
+			{
+				btStatus.Text = "connected";
+				read_USB();
+				timer_USB.Start();
+				timer_diagramm.Start();
+			}
+			else
+			{
+				btStatus.Text = "disconnected";
+			}
+			lbl_usb_status.Text = myusb.usb_error;
+		}
+
+		private void close_connection()
+		{
+			timer_USB.Stop();
+			timer_diagramm.Stop();
+			myusb.USB_close();
+			btStatus.Text = "disconnected";
+			labMode.Text = "offline";
+		}
+
+		/// <summary>
+		/// The controller reports one sensor name a read, so the curve names follow every good
+		/// read. A USB error ends the connection.
+		/// </summary>
+		private void read_USB()
+		{
+			if (myusb.Read())
+			{
+				init_curvenames();
+			}
+			lbl_fc_status.Text = myusb.data_failure;
+			lbl_usb_status.Text = myusb.usb_error;
+			if (myusb.usb_error != "ok")
+			{
+				close_connection();
+			}
 		}
 
 		private void init_application_setting()
@@ -405,6 +451,22 @@ namespace FanControl
 			this.notifyIcon1.Visible     = false;
 		}
 
+		private void frmMain_Closed(object sender, System.EventArgs e)
+		{
+			this.notifyIcon1.Dispose();
+			this.myIcon.Dispose();
+		}
+
+		private void labMode_TextChanged(object sender, System.EventArgs e)
+		{
+			this.notifyIcon1.Text = "Fan Control: " + labMode.Text;
+		}
+
+		private void menuItem20_Click(object sender, System.EventArgs e)
+		{
+			MessageBox.Show(this.Text + "\n\nVersion: " + ainfo.Version, "About", MessageBoxButtons.OK, MessageBoxIcon.Information);
+		}
+
 		private void conIcon_Show_Click(object sender, System.EventArgs e)
 		{
 			this.ShowInTaskbar              = true;
@@ -434,11 +496,11 @@ namespace FanControl
 			selectdata_tosend(1);
 			dud_mode_select.SelectedIndex = 0;
 
-			// Byte 22 carries the selected mode index and byte 23 is 1 only for mode 0.
+			// Byte 29 carries the selected mode index and byte 30 is 1 only for mode 0.
 			// SelectedIndex is set first so both bytes follow it.
-			myusb.Bulk_out_array[22] = Convert.ToByte(dud_mode_select.SelectedIndex);
-			if (dud_mode_select.SelectedIndex == 0) {myusb.Bulk_out_array[23] = Convert.ToByte(1);}
-			else                               {myusb.Bulk_out_array[23] = Convert.ToByte(0);}
+			myusb.Bulk_out_array[29] = Convert.ToByte(dud_mode_select.SelectedIndex);
+			if (dud_mode_select.SelectedIndex == 0) {myusb.Bulk_out_array[30] = Convert.ToByte(1);}
+			else                               {myusb.Bulk_out_array[30] = Convert.ToByte(0);}
 			myusb.Write_Datablock(ref myusb.Bulk_out_array);
 
 			timer_USB.Start();
@@ -451,9 +513,9 @@ namespace FanControl
 			selectdata_tosend(1);
 			dud_mode_select.SelectedIndex = 1;
 
-			myusb.Bulk_out_array[22] = Convert.ToByte(dud_mode_select.SelectedIndex);
-			if (dud_mode_select.SelectedIndex == 0) {myusb.Bulk_out_array[23] = Convert.ToByte(1);}
-			else                               {myusb.Bulk_out_array[23] = Convert.ToByte(0);}
+			myusb.Bulk_out_array[29] = Convert.ToByte(dud_mode_select.SelectedIndex);
+			if (dud_mode_select.SelectedIndex == 0) {myusb.Bulk_out_array[30] = Convert.ToByte(1);}
+			else                               {myusb.Bulk_out_array[30] = Convert.ToByte(0);}
 			myusb.Write_Datablock(ref myusb.Bulk_out_array);
 
 			timer_USB.Start();
@@ -466,9 +528,9 @@ namespace FanControl
 			selectdata_tosend(1);
 			dud_mode_select.SelectedIndex = 2;
 
-			myusb.Bulk_out_array[22] = Convert.ToByte(dud_mode_select.SelectedIndex);
-			if (dud_mode_select.SelectedIndex == 0) {myusb.Bulk_out_array[23] = Convert.ToByte(1);}
-			else                               {myusb.Bulk_out_array[23] = Convert.ToByte(0);}
+			myusb.Bulk_out_array[29] = Convert.ToByte(dud_mode_select.SelectedIndex);
+			if (dud_mode_select.SelectedIndex == 0) {myusb.Bulk_out_array[30] = Convert.ToByte(1);}
+			else                               {myusb.Bulk_out_array[30] = Convert.ToByte(0);}
 			myusb.Write_Datablock(ref myusb.Bulk_out_array);
 
 			timer_USB.Start();

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using AN21XX_NET;
-using ZedGraph;
 namespace FanControl
 {
 	public partial class frmMain : Form
@@ -308,6 +307,50 @@ namespace FanControl
 		{
 			// Same vertical test as checkMPfan, but for the leftmost 20 pixels of the picture box.
 			return X < 20 & Y > myLabel.Top - this.pbSensWire.Top & Y < myLabel.Top - this.pbSensWire.Top + myLabel.Height;
+		}
+		/// <summary>
+		/// Fills Bulk_out_array with the configuration the controller reported, then writes the
+		/// controls of the config tab that is showing over it. Temperatures travel in half degrees
+		/// and speeds in steps of 15 rpm.
+		/// </summary>
+		private void selectdata_tosend(byte savetype)
+		{
+			this.myusb.read_config(savetype);
+			switch (this.tabControl1.SelectedIndex)
+			{
+				case 1:
+					this.myusb.Bulk_out_array[1] = (byte)(this.nud_S1alarm.Value * 2);
+					this.myusb.Bulk_out_array[2] = (byte)(this.nud_S2alarm.Value * 2);
+					this.myusb.Bulk_out_array[3] = (byte)(this.nud_S3alarm.Value * 2);
+					this.myusb.Bulk_out_array[4] = (byte)(this.nud_S4alarm.Value * 2);
+					this.myusb.Bulk_out_array[5] = (byte)(this.nud_S5alarm.Value * 2);
+					this.myusb.Bulk_out_array[6] = (byte)(this.nud_S6alarm.Value * 2);
+					this.myusb.Bulk_out_array[7] = (byte)(this.nud_S7alarm.Value * 2);
+					this.myusb.Bulk_out_array[8] = (byte)(this.nud_S8alarm.Value * 2);
+					// Fan 1, 2 and 3 are bits 1, 2 and 4 of each sensor's wiring byte.
+					for (int i = 0; i < 8; i++)
+					{
+						this.myusb.Bulk_out_array[9 + i] = (byte)((this.myusb.SensWire[i, 0] ? 1 : 0) | (this.myusb.SensWire[i, 1] ? 2 : 0) | (this.myusb.SensWire[i, 2] ? 4 : 0));
+					}
+					break;
+				case 2:
+					// 0 is automatic; a manual duty travels one above the slider's cycle.
+					this.myusb.Bulk_out_array[17] = (byte)(this.chkbox_Fan1_auto.Checked ? 0 : this.tkb_pwm_Fan1.Value + 1);
+					this.myusb.Bulk_out_array[18] = (byte)(this.chkbox_Fan2_auto.Checked ? 0 : this.tkb_pwm_Fan2.Value + 1);
+					this.myusb.Bulk_out_array[19] = (byte)(this.chkbox_Fan3_auto.Checked ? 0 : this.tkb_pwm_Fan3.Value + 1);
+					this.myusb.Bulk_out_array[20] = (byte)this.nud_fan_limit1.Value;
+					this.myusb.Bulk_out_array[21] = (byte)this.nud_fan_limit2.Value;
+					this.myusb.Bulk_out_array[22] = (byte)this.nud_fan_limit3.Value;
+					this.myusb.Bulk_out_array[28] = (byte)((this.chk_fan_puls1.Checked ? 1 : 0) | (this.chk_fan_puls2.Checked ? 2 : 0) | (this.chk_fan_puls3.Checked ? 4 : 0));
+					break;
+				case 3:
+					this.myusb.Bulk_out_array[23] = (byte)(this.nud_hyterese.Value * 2);
+					this.myusb.Bulk_out_array[24] = (byte)(this.nud_reg_speed.Value / 2);
+					this.myusb.Bulk_out_array[25] = (byte)(this.nud_overtemp.Value * 2);
+					this.myusb.Bulk_out_array[26] = (byte)(this.nud_flowsens.Value / 15);
+					this.myusb.Bulk_out_array[27] = (byte)this.tkb_pump_voltage.Value;
+					break;
+			}
 		}
 		private void btn_send_setup_1_Click(object sender, EventArgs e)
 		{

@@ -31,6 +31,108 @@ namespace FanControl
 
         }
 
+        private void btn_load_lightdata_Click(object sender, EventArgs e)
+        {
+            byte[] ladder = null;
+            if (!open_bin_file("light control data", ref ladder))
+            {
+                return;
+            }
+            Array.Copy(ladder, mylight.light_seq_data, Math.Min(ladder.Length, mylight.light_seq_data.Length));
+
+            // The reverse of btn_save_lightdata_Click: the stored step byte is time / 10 - 4.
+            nud_light_slidetime.Value = (mylight.light_seq_data[1] + 4) * 10;
+            nud_light_sum_steps.Value = mylight.light_seq_data[2];
+            nud_light_stepnr_ValueChanged(sender, e);
+        }
+
+        private void btn_send_fc_Click(object sender, EventArgs e)
+        {
+            mylight.init_lightseq((Convert.ToInt32(nud_light_slidetime.Value) / 10) - 4, Convert.ToInt32(nud_light_sum_steps.Value));
+            myusb.Write_Datablock(ref mylight.light_seq_data);
+        }
+
+        private void btn_save_fc_Click(object sender, EventArgs e)
+        {
+            btn_send_fc_Click(sender, e);
+            this.selectdata_tosend(2);
+            myusb.Write_Datablock(ref myusb.Bulk_out_array);
+        }
+
+        /// <summary>
+        /// The eight channel boxes show the mask of the selected step, channel 1 in bit 0.
+        /// </summary>
+        private void save_lightsequence(object sender, EventArgs e)
+        {
+            CheckBox[] channels = { ckb_light_channel1, ckb_light_channel2, ckb_light_channel3, ckb_light_channel4, ckb_light_channel5, ckb_light_channel6, ckb_light_channel7, ckb_light_channel8 };
+            int sequence = 0;
+            for (int i = 0; i < 8; i++)
+            {
+                if (channels[i].Checked)
+                {
+                    sequence |= 1 << i;
+                }
+            }
+            mylight.save_seq(Convert.ToInt32(nud_light_stepnr.Value), sequence);
+        }
+
+        private void nud_light_stepnr_ValueChanged(object sender, EventArgs e)
+        {
+            CheckBox[] channels = { ckb_light_channel1, ckb_light_channel2, ckb_light_channel3, ckb_light_channel4, ckb_light_channel5, ckb_light_channel6, ckb_light_channel7, ckb_light_channel8 };
+            byte sequence = mylight.read_seq(Convert.ToInt32(nud_light_stepnr.Value));
+            for (int i = 0; i < 8; i++)
+            {
+                channels[i].Checked = (sequence & (1 << i)) != 0;
+            }
+        }
+
+        private void nud_light_sum_steps_ValueChanged(object sender, EventArgs e)
+        {
+            nud_light_stepnr.Maximum = nud_light_sum_steps.Value;
+        }
+
+        /// <summary>
+        /// Sends the channels whose "on" button is checked, channel 1 in bit 0.
+        /// </summary>
+        private void send_single_light(object sender, EventArgs e)
+        {
+            RadioButton[] channels = { rbtn_channel1_on, rbtn_channel2_on, rbtn_channel3_on, rbtn_channel4_on, rbtn_channel5_on, rbtn_channel6_on, rbtn_channel7_on, rbtn_channel8_on };
+            int sequence = 0;
+            for (int i = 0; i < 8; i++)
+            {
+                if (channels[i].Checked)
+                {
+                    sequence |= 1 << i;
+                }
+            }
+            mylight.save_single_data(sequence);
+            myusb.Write_Datablock(ref mylight.light_single_data);
+        }
+
+        private void btn_light_allon_Click(object sender, EventArgs e)
+        {
+            rbtn_channel1_on.Checked = true;
+            rbtn_channel2_on.Checked = true;
+            rbtn_channel3_on.Checked = true;
+            rbtn_channel4_on.Checked = true;
+            rbtn_channel5_on.Checked = true;
+            rbtn_channel6_on.Checked = true;
+            rbtn_channel7_on.Checked = true;
+            rbtn_channel8_on.Checked = true;
+        }
+
+        private void btn_light_alloff_Click(object sender, EventArgs e)
+        {
+            rbtn_channel1_off.Checked = true;
+            rbtn_channel2_off.Checked = true;
+            rbtn_channel3_off.Checked = true;
+            rbtn_channel4_off.Checked = true;
+            rbtn_channel5_off.Checked = true;
+            rbtn_channel6_off.Checked = true;
+            rbtn_channel7_off.Checked = true;
+            rbtn_channel8_off.Checked = true;
+        }
+
         private void button15_Click(object sender, System.EventArgs e)
         {
             set_servicemode();
@@ -38,6 +140,47 @@ namespace FanControl
 
             LineSelect_Dlg.ShowDialog(this);
             LineSelect_Dlg.Dispose();
+        }
+
+        private void button14_Click(object sender, System.EventArgs e)
+        {
+            set_servicemode();
+            frmLineSelect LineSelect_Dlg = new frmLineSelect(4, "SED1520", ref this.myusb, this.load_definedeeprom());
+
+            LineSelect_Dlg.ShowDialog(this);
+            LineSelect_Dlg.Dispose();
+        }
+
+        private void button2_Click(object sender, System.EventArgs e)
+        {
+            byte[] fonttable = null;
+            if (open_bin_file("font table", ref fonttable))
+            {
+                flash_eeprom(ref fonttable, eeprom_fonttable_adress);
+            }
+        }
+
+        /// <summary>
+        /// The default font table ships beside the program as fonttable.bin.
+        /// </summary>
+        private void button3_Click(object sender, System.EventArgs e)
+        {
+            byte[] fonttable = File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "fonttable.bin"));
+            flash_eeprom(ref fonttable, eeprom_fonttable_adress);
+        }
+
+        private void button6_Click(object sender, System.EventArgs e)
+        {
+            byte[] graphdata = null;
+            if (open_bin_file("graphic data", ref graphdata))
+            {
+                flash_eeprom(ref graphdata, eeprom_graphic_adress);
+            }
+        }
+
+        private void button7_Click(object sender, System.EventArgs e)
+        {
+            button6_Click(sender, e);
         }
 
         private void conIcon_Popup(object sender, System.EventArgs e)
@@ -135,6 +278,45 @@ namespace FanControl
             }
         }
 
+        private void btn_flash_Click(object sender, System.EventArgs e)
+        {
+            byte[] firmware = null;
+            if (open_bin_file("firmware", ref firmware))
+            {
+                flash_eeprom(ref firmware, eeprom_firmware_adress);
+            }
+        }
+
+        /// <summary>
+        /// Each unit from load_definedeeprom is 128 bytes, as in btn_dump_eeprom_Click.
+        /// </summary>
+        private void btn_erase_Click(object sender, System.EventArgs e)
+        {
+            byte[] erase = new byte[load_definedeeprom() * 128];
+            for (int i = 0; i < erase.Length; i++)
+            {
+                erase[i] = 0xFF;
+            }
+            flash_eeprom(ref erase, 0);
+        }
+
+        private void btn_reset_Click(object sender, System.EventArgs e)
+        {
+            byte[] config = new byte[64];
+            for (int i = 0; i < config.Length; i++)
+            {
+                config[i] = 0xFF;
+            }
+            flash_eeprom(ref config, eeprom_config_adress);
+        }
+
+        private void btn_restart_Click(object sender, System.EventArgs e)
+        {
+            btStatus.Enabled = true;
+            close_connection();
+            open_connection();
+        }
+
 
         private void nud_device_nb_ValueChanged(object sender, System.EventArgs e)
         {
@@ -188,6 +370,41 @@ namespace FanControl
                 this.nud_bargraph_max.Enabled = false;
                 this.lbl_bargraph_max.Enabled = false;
             }
+        }
+
+        private void rbn_showbargraph_CheckedChanged(object sender, System.EventArgs e)
+        {
+            rbn_showbinary_CheckedChanged(sender, e);
+        }
+
+        /// <summary>
+        /// Fans 1 to 3 and the flow sensor are 1 to 4. The controller counts rpm in steps of 15.
+        /// </summary>
+        private void button_send_ShowFan(object sender, System.EventArgs e)
+        {
+            byte fan = 1;
+            if (this.rbn_show_fan2.Checked)
+            {
+                fan = 2;
+            }
+            else if (this.rbn_show_fan3.Checked)
+            {
+                fan = 3;
+            }
+            else if (this.rbn_show_fan4.Checked)
+            {
+                fan = 4;
+            }
+            byte visual_type = (byte)(this.rbn_showbargraph.Checked ? 1 : 0);
+            mylight.save_visualisation_select(fan, visual_type, (byte)(this.nud_bargraph_max.Value / 15));
+            myusb.Write_Datablock(ref mylight.light_speed_data);
+        }
+
+        private void button_save_ShowFan(object sender, System.EventArgs e)
+        {
+            button_send_ShowFan(sender, e);
+            this.selectdata_tosend(2);
+            myusb.Write_Datablock(ref myusb.Bulk_out_array);
         }
 
         private void rbtn_flow_sens_CheckedChanged(object sender, System.EventArgs e)
@@ -422,9 +639,129 @@ namespace FanControl
 
         }
 
+        /// <summary>
+        /// SED1520: 122 x 32 pixels in 4 pages of 122 column bytes. Bit 0 is the top pixel of a
+        /// page, and a set bit is a dark pixel.
+        /// </summary>
+        private void button11_Click(object sender, System.EventArgs e)
+        {
+            int graph_width = 122;
+            int graph_pages = 4;
+
+            OpenFileDialog BMP_File = new OpenFileDialog();
+
+            BMP_File.Filter = "files (*.*)|*.bmp|all files (*.*)|*.*";
+
+            if (BMP_File.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+
+            Bitmap bmp = new Bitmap(BMP_File.FileName);
+            byte[] datablock = new byte[graph_width * graph_pages];
+            for (int page = 0; page < graph_pages; page++)
+            {
+                for (int x = 0; x < graph_width; x++)
+                {
+                    for (int bit = 0; bit < 8; bit++)
+                    {
+                        if (bmp.GetPixel(x, page * 8 + bit).GetBrightness() < 0.5f)
+                        {
+                            datablock[page * graph_width + x] |= (byte)(1 << bit);
+                        }
+                    }
+                }
+            }
+            bmp.Dispose();
+
+            File.WriteAllBytes("graphdata.bin", datablock);
+        }
+
         private void menuItem19_Click(object sender, System.EventArgs e)
         {
             save_settings();
+        }
+
+        /// <summary>
+        /// The bound controls already keep their values in the settings; the colours are copied in
+        /// here.
+        /// </summary>
+        private void save_settings()
+        {
+            Properties.Settings.Default.sensor_color_1 = btn_change_color_1.ForeColor;
+            Properties.Settings.Default.sensor_color_2 = btn_change_color_2.ForeColor;
+            Properties.Settings.Default.sensor_color_3 = btn_change_color_3.ForeColor;
+            Properties.Settings.Default.sensor_color_4 = btn_change_color_4.ForeColor;
+            Properties.Settings.Default.sensor_color_5 = btn_change_color_5.ForeColor;
+            Properties.Settings.Default.sensor_color_6 = btn_change_color_6.ForeColor;
+            Properties.Settings.Default.sensor_color_7 = btn_change_color_7.ForeColor;
+            Properties.Settings.Default.sensor_color_8 = btn_change_color_8.ForeColor;
+            Properties.Settings.Default.fan_color_1 = line_color_fan1.ForeColor;
+            Properties.Settings.Default.fan_color_2 = line_color_fan2.ForeColor;
+            Properties.Settings.Default.fan_color_3 = line_color_fan3.ForeColor;
+            Properties.Settings.Default.Save();
+        }
+
+        private void save_bin_file(string title, string filter, string ext, ref byte[] data)
+        {
+            SaveFileDialog dlg = new SaveFileDialog();
+            dlg.Title = title;
+            dlg.Filter = filter + "|" + filter;
+            dlg.DefaultExt = ext;
+            if (dlg.ShowDialog() == DialogResult.OK)
+            {
+                File.WriteAllBytes(dlg.FileName, data);
+            }
+            dlg.Dispose();
+        }
+
+        private bool open_bin_file(string title, ref byte[] data)
+        {
+            OpenFileDialog dlg = new OpenFileDialog();
+            dlg.Title = title;
+            dlg.Filter = "*.bin|*.bin";
+            bool selected = dlg.ShowDialog() == DialogResult.OK;
+            if (selected)
+            {
+                data = File.ReadAllBytes(dlg.FileName);
+            }
+            dlg.Dispose();
+            return selected;
+        }
+
+        /// <summary>
+        /// Leaves normal operation, so the EEPROM can be reached, as flash_sensor_number_Click
+        /// does.
+        /// </summary>
+        private void set_servicemode()
+        {
+            close_connection();
+            btStatus.Enabled = false;
+        }
+
+        private void flash_eeprom(ref byte[] data, int adress)
+        {
+            set_servicemode();
+            frm_flash_eeprom dlg = new frm_flash_eeprom(ref data, adress, load_definedeeprom(), ref myusb);
+            dlg.ShowDialog(this);
+            dlg.Dispose();
+        }
+
+        /// <summary>
+        /// Eight names of 12 bytes each, cut at 12 and padded with spaces.
+        /// </summary>
+        private void btn_saveNames_Click(object sender, EventArgs e)
+        {
+            string names = tbS1name.Text.PadRight(12).Substring(0, 12) + tbS2name.Text.PadRight(12).Substring(0, 12)
+                + tbS3name.Text.PadRight(12).Substring(0, 12) + tbS4name.Text.PadRight(12).Substring(0, 12)
+                + tbS5name.Text.PadRight(12).Substring(0, 12) + tbS6name.Text.PadRight(12).Substring(0, 12)
+                + tbS7name.Text.PadRight(12).Substring(0, 12) + tbS8name.Text.PadRight(12).Substring(0, 12);
+            byte[] namedata = new byte[names.Length];
+            for (int i = 0; i < names.Length; i++)
+            {
+                namedata[i] = Convert.ToByte(names[i]);
+            }
+            flash_eeprom(ref namedata, eeprom_sensorname_adress);
         }
 
         private void read_sensor_number_Click(object sender, EventArgs e)

@@ -564,6 +564,17 @@ namespace FanControl
         private AssemblyInfo ainfo = new AssemblyInfo();
 
         private string wireElement = "";
+
+        /// <summary>
+        /// EEPROM map of the controller. The sensor serial numbers at 0x1F12 are read and flashed
+        /// with their address written out.
+        /// </summary>
+        private const int eeprom_firmware_adress = 0x0000;
+        private const int eeprom_sensorname_adress = 0x1E00;
+        private const int eeprom_config_adress = 0x1F80;
+        private const int eeprom_fonttable_adress = 0x2000;
+        internal const int eeprom_linetable_adress = 0x2400;
+        private const int eeprom_graphic_adress = 0x2800;
         #endregion
 
         /// <summary>
