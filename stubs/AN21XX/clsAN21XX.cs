@@ -117,7 +117,7 @@ namespace USB
             {
                 return;
             }
-            byte[] eeprom = File.Exists(file) ? File.ReadAllBytes(file) : new byte[0];
+            byte[] eeprom = ReadEeprom(file);
             if (eeprom.Length < address + data.Length)
             {
                 int oldLength = eeprom.Length;
@@ -133,12 +133,25 @@ namespace USB
 
         public void EEP_Read(byte devNum, byte eepType, byte slave, int address, ref byte[] data)
         {
-            string file = DeviceFile(devNum, "eeprom.bin");
-            byte[] eeprom = file != null && File.Exists(file) ? File.ReadAllBytes(file) : new byte[0];
+            byte[] eeprom = ReadEeprom(DeviceFile(devNum, "eeprom.bin"));
             for (int i = 0; i < data.Length; i++)
             {
                 data[i] = address + i < eeprom.Length ? eeprom[address + i] : (byte)0xFF;
             }
+        }
+
+        // Read as a stream, so that an EEPROM that keeps nothing can be a link to /dev/null.
+        private static byte[] ReadEeprom(string file)
+        {
+            MemoryStream content = new MemoryStream();
+            if (file != null && File.Exists(file))
+            {
+                using (FileStream stream = File.OpenRead(file))
+                {
+                    stream.CopyTo(content);
+                }
+            }
+            return content.ToArray();
         }
 
         private string DeviceFile(byte devNum, string name)

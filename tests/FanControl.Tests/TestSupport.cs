@@ -109,20 +109,32 @@ namespace FanControl.Tests
                 timer.Tick += (s, e) =>
                 {
                     Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !answered.Contains(f));
-                    if (dialog == null || pending.Count == 0)
+                    if (dialog == null)
                     {
                         return;
                     }
                     answered.Add(dialog);
-                    try
+                    if (pending.Count == 0)
                     {
-                        pending.Dequeue()(dialog);
-                    }
-                    catch (Exception ex)
-                    {
-                        failure = failure ?? ex;
+                        failure = failure ?? new Exception("unexpected dialog: " + dialog.Text + " " + string.Join(" ", All(dialog).Select(c => c.Text)));
                         dialog.Close();
+                        return;
                     }
+                    Action<Form> answer = pending.Dequeue();
+                    // Answered from the dialog's message loop, not from the tick, so that a dialog
+                    // the answer opens gets its ticks too.
+                    dialog.BeginInvoke((Action)(() =>
+                    {
+                        try
+                        {
+                            answer(dialog);
+                        }
+                        catch (Exception ex)
+                        {
+                            failure = failure ?? ex;
+                            dialog.Close();
+                        }
+                    }));
                 };
                 timer.Start();
                 try
@@ -181,7 +193,7 @@ namespace FanControl.Tests
         {
             return form =>
             {
-                All(form).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && !c.Text.StartsWith("*")).Text = path;
+                All(form).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                 ((Button)All(form).First(c => c is Button && (c.Text == "Open" || c.Text == "Save"))).PerformClick();
             };
         }
