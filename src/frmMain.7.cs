@@ -382,8 +382,12 @@ namespace FanControl
         /// </summary>
         private void button_send_ShowFan(object sender, System.EventArgs e)
         {
-            byte fan = 1;
-            if (this.rbn_show_fan2.Checked)
+            byte fan = 0;
+            if (this.rbn_show_fan1.Checked)
+            {
+                fan = 1;
+            }
+            else if (this.rbn_show_fan2.Checked)
             {
                 fan = 2;
             }

@@ -98,7 +98,7 @@ namespace FanControl.Tests
         }
 
         [Fact]
-        public void The_tray_menu_sends_the_mode_and_leaves_limits_and_hysteresis()
+        public void The_tray_menu_and_the_mode_control_send_the_mode_and_leave_limits_and_hysteresis()
         {
             WithWindow((window, device) =>
             {
@@ -106,11 +106,16 @@ namespace FanControl.Tests
                 byte[] night = Last(device);
                 window.Click("menuItem3_Click");
                 byte[] full = Last(device);
+                window.Get<DomainUpDown>("dud_mode_select").SelectedIndex = 0;
+                window.Click("dud_mode_select_Click");
+                byte[] control = Last(device);
 
                 Assert.Equal(new byte[] { 40, 40, 40, 4 }, night.Skip(20).Take(4));
                 Assert.Equal(new byte[] { 0, 1 }, night.Skip(29).Take(2));
                 Assert.Equal(new byte[] { 40, 40, 40, 4 }, full.Skip(20).Take(4));
                 Assert.Equal(new byte[] { 2, 0 }, full.Skip(29).Take(2));
+                Assert.Equal(new byte[] { 40, 40, 40, 4 }, control.Skip(20).Take(4));
+                Assert.Equal(new byte[] { 0, 1 }, control.Skip(29).Take(2));
             });
         }
 
