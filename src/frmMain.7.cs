@@ -735,12 +735,14 @@ namespace FanControl
 
         /// <summary>
         /// Leaves normal operation, so the EEPROM can be reached, as flash_sensor_number_Click
-        /// does.
+        /// does. The hidden "restart Fan Control" button is the way back.
         /// </summary>
         private void set_servicemode()
         {
             close_connection();
             btStatus.Enabled = false;
+            btn_restart.Visible = true;
+            btn_restart.Enabled = true;
         }
 
         private void flash_eeprom(ref byte[] data, int adress)

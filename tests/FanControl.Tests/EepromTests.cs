@@ -260,11 +260,13 @@ namespace FanControl.Tests
         {
             WithWindow((window, device) =>
             {
+                window.Poll(4);
                 window.Click("read_sensor_number_Click");
                 Assert.Equal("disconnected", window.Text("btStatus"));
                 Assert.False(window.Get<Button>("btStatus").Enabled);
+                Assert.True(window.Get<Button>("btn_restart").Visible);
 
-                window.Click("btn_restart_Click");
+                window.Get<Button>("btn_restart").PerformClick();
 
                 Assert.Equal("connected", window.Text("btStatus"));
                 Assert.True(window.Get<Button>("btStatus").Enabled);
