@@ -38,7 +38,7 @@ namespace FanControl
             {
                 return;
             }
-            Array.Copy(ladder, mylight.light_seq_data, Math.Min(ladder.Length, mylight.light_seq_data.Length));
+            Array.Copy(ladder, mylight.light_seq_data, mylight.light_seq_data.Length);
 
             // The reverse of btn_save_lightdata_Click: the stored step byte is time / 10 - 4.
             nud_light_slidetime.Value = (mylight.light_seq_data[1] + 4) * 10;
@@ -60,20 +60,28 @@ namespace FanControl
         }
 
         /// <summary>
-        /// The eight channel boxes show the mask of the selected step, channel 1 in bit 0.
+        /// A light channel mask: channel 1 in bit 0.
         /// </summary>
-        private void save_lightsequence(object sender, EventArgs e)
+        private static int channel_mask(params bool[] channels)
         {
-            CheckBox[] channels = { ckb_light_channel1, ckb_light_channel2, ckb_light_channel3, ckb_light_channel4, ckb_light_channel5, ckb_light_channel6, ckb_light_channel7, ckb_light_channel8 };
             int sequence = 0;
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < channels.Length; i++)
             {
-                if (channels[i].Checked)
+                if (channels[i])
                 {
                     sequence |= 1 << i;
                 }
             }
-            mylight.save_seq(Convert.ToInt32(nud_light_stepnr.Value), sequence);
+            return sequence;
+        }
+
+        /// <summary>
+        /// The eight channel boxes show the mask of the selected step.
+        /// </summary>
+        private void save_lightsequence(object sender, EventArgs e)
+        {
+            mylight.save_seq(Convert.ToInt32(nud_light_stepnr.Value), channel_mask(ckb_light_channel1.Checked, ckb_light_channel2.Checked, ckb_light_channel3.Checked, ckb_light_channel4.Checked,
+                ckb_light_channel5.Checked, ckb_light_channel6.Checked, ckb_light_channel7.Checked, ckb_light_channel8.Checked));
         }
 
         private void nud_light_stepnr_ValueChanged(object sender, EventArgs e)
@@ -92,20 +100,12 @@ namespace FanControl
         }
 
         /// <summary>
-        /// Sends the channels whose "on" button is checked, channel 1 in bit 0.
+        /// Sends the channels whose "on" button is checked.
         /// </summary>
         private void send_single_light(object sender, EventArgs e)
         {
-            RadioButton[] channels = { rbtn_channel1_on, rbtn_channel2_on, rbtn_channel3_on, rbtn_channel4_on, rbtn_channel5_on, rbtn_channel6_on, rbtn_channel7_on, rbtn_channel8_on };
-            int sequence = 0;
-            for (int i = 0; i < 8; i++)
-            {
-                if (channels[i].Checked)
-                {
-                    sequence |= 1 << i;
-                }
-            }
-            mylight.save_single_data(sequence);
+            mylight.save_single_data(channel_mask(rbtn_channel1_on.Checked, rbtn_channel2_on.Checked, rbtn_channel3_on.Checked, rbtn_channel4_on.Checked,
+                rbtn_channel5_on.Checked, rbtn_channel6_on.Checked, rbtn_channel7_on.Checked, rbtn_channel8_on.Checked));
             myusb.Write_Datablock(ref mylight.light_single_data);
         }
 
@@ -292,22 +292,22 @@ namespace FanControl
         /// </summary>
         private void btn_erase_Click(object sender, System.EventArgs e)
         {
-            byte[] erase = new byte[load_definedeeprom() * 128];
-            for (int i = 0; i < erase.Length; i++)
-            {
-                erase[i] = 0xFF;
-            }
-            flash_eeprom(ref erase, 0);
+            flash_erased(load_definedeeprom() * 128, 0);
         }
 
         private void btn_reset_Click(object sender, System.EventArgs e)
         {
-            byte[] config = new byte[64];
-            for (int i = 0; i < config.Length; i++)
+            flash_erased(64, eeprom_config_adress);
+        }
+
+        private void flash_erased(int length, int adress)
+        {
+            byte[] erased = new byte[length];
+            for (int i = 0; i < erased.Length; i++)
             {
-                config[i] = 0xFF;
+                erased[i] = 0xFF;
             }
-            flash_eeprom(ref config, eeprom_config_adress);
+            flash_eeprom(ref erased, adress);
         }
 
         private void btn_restart_Click(object sender, System.EventArgs e)
