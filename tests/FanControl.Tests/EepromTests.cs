@@ -65,37 +65,28 @@ namespace FanControl.Tests
         }
 
         [Fact]
-        public void The_flash_dialog_writes_and_verifies_a_block()
+        public void The_flash_dialog_writes_and_verifies_stops_at_a_verify_error_and_refuses_a_too_small_type()
         {
             List<string> status = new List<string>();
             WithWindow((window, device) =>
             {
                 byte[] data = Enumerable.Range(1, 40).Select(i => (byte)i).ToArray();
                 window.Call("flash_eeprom", data, 0x100);
-
                 Assert.Equal(data, Eeprom(device, 0x100, 40));
                 Assert.Equal(0, Eeprom(device, 0x128, 1)[0]);
-                Assert.StartsWith("Sucessfully finished", status[0]);
                 Assert.False(window.Get<Button>("btStatus").Enabled);
-            }, Ui.Flash(status));
-        }
 
-        [Fact]
-        public void The_flash_dialog_stops_at_a_verify_error_and_refuses_a_too_small_type()
-        {
-            List<string> status = new List<string>();
-            WithWindow((window, device) =>
-            {
                 // An EEPROM that keeps nothing reads back 0xFF everywhere.
                 File.Delete(device.Eeprom);
                 Process.Start("ln", "-s /dev/null " + device.Eeprom).WaitForExit();
-                byte[] data = Enumerable.Repeat((byte)0xFF, 40).ToArray();
+                data = Enumerable.Repeat((byte)0xFF, 40).ToArray();
                 data[20] = 0;
                 window.Call("flash_eeprom", data, 0x100);
                 window.Call("flash_eeprom", data, 0x2000);
-            }, Ui.Flash(status), Ui.Flash(status));
+            }, Ui.Flash(status), Ui.Flash(status), Ui.Flash(status));
 
-            Assert.Equal(new[] { "verify error at adress: 276", "Wrong eeprom selected !!!" }, status);
+            Assert.StartsWith("Sucessfully finished", status[0]);
+            Assert.Equal(new[] { "verify error at adress: 276", "Wrong eeprom selected !!!" }, status.Skip(1));
         }
 
         [Fact]
