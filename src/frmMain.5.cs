@@ -317,6 +317,7 @@ namespace FanControl
                     // The raw pump reading scales linearly to a 12.2 V full scale: 255 shows
                     // "12.20 V" and 128 shows "6.12 V".
                     txb_pump_voltage.Text  = String.Format("{0:0.00}",(myusb.read_pump_voltage()*12.2)/255) + " V";
+                    tkb_pump_voltage.Value = myusb.read_pump_voltage();
 					break;
 
 				case 4: // Software --> Firmware

@@ -535,6 +535,11 @@ namespace FanControl
 
         private void tkb_pump_voltage_ValueChanged(object sender, EventArgs e)
         {
+            // The gen. config refresh sets the slider to the controller's value; that sends nothing.
+            if (this.tkb_pump_voltage.Value == myusb.read_pump_voltage())
+            {
+                return;
+            }
             this.selectdata_tosend(1);
             myusb.Write_Datablock(ref(myusb.Bulk_out_array));
         }
@@ -703,6 +708,7 @@ namespace FanControl
             Properties.Settings.Default.fan_color_1 = line_color_fan1.ForeColor;
             Properties.Settings.Default.fan_color_2 = line_color_fan2.ForeColor;
             Properties.Settings.Default.fan_color_3 = line_color_fan3.ForeColor;
+            Properties.Settings.Default.flowsens_unit = dud_flowsens_time.SelectedIndex;
             Properties.Settings.Default.Save();
         }
 
@@ -940,7 +946,7 @@ namespace FanControl
                     textpos--;
                 }
             }
-            sender.SelectionStart = textpos;
+            sender.SelectionStart = Math.Max(textpos, 0);
         }
 
         private void txb_sensnumber1_TextChanged(object sender, EventArgs e)

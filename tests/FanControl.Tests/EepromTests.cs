@@ -101,6 +101,8 @@ namespace FanControl.Tests
                 typed.SelectionStart = 2;
                 typed.SelectedText = "x";
                 Assert.Equal("124", window.Text("txb_sensnumber2"));
+                typed.SelectedText = "G";
+                Assert.Equal("124", window.Text("txb_sensnumber2"));
 
                 window.Click("flash_sensor_number_Click");
                 window.Get<TextBox>("txb_sensnumber1").Text = "";
@@ -109,7 +111,7 @@ namespace FanControl.Tests
                 Assert.Equal(new byte[] { 0x01, 0x23, 0x45, 0x67, 0x89, 0xAB, 0xCD, 0xEF, 0xFF, 0xFF, 0x12, 0x4F }, Eeprom(device, 0x1F12, 12));
                 Assert.Equal("0123456789abcdef", window.Text("txb_sensnumber1"));
                 Assert.Equal("124fffffffffffff", window.Text("txb_sensnumber2"));
-            }, Ui.Press("OK"), Ui.Flash(status));
+            }, Ui.Press("OK"), Ui.Press("OK"), Ui.Flash(status));
         }
 
         [Fact]

@@ -87,12 +87,11 @@ namespace FanControl.Tests
                 window.Get<NumericUpDown>("nud_reg_speed").Value = 30;
                 window.Get<NumericUpDown>("nud_overtemp").Value = 7.5m;
                 window.Get<NumericUpDown>("nud_flowsens").Value = 450;
-                window.Get<TrackBar>("tkb_pump_voltage").Value = 200;
-
-                Assert.Equal(200, Last(device)[27]);
                 window.Click("btn_send_setup_3_Click");
 
-                Assert.Equal(new byte[] { 7, 15, 15, 30, 200 }, Last(device).Skip(23).Take(5));
+                Assert.Equal(new byte[] { 7, 15, 15, 30, 100 }, Last(device).Skip(23).Take(5));
+                window.Get<TrackBar>("tkb_pump_voltage").Value = 200;
+                Assert.Equal(200, Last(device)[27]);
                 Assert.Equal(2, device.Written().Count);
             });
         }

@@ -58,18 +58,22 @@ namespace FanControl.Tests
                 {
                     Window window = new Window();
                     Color old = window.Get<Button>("btn_change_color_3").ForeColor;
+                    int unit = window.Get<DomainUpDown>("dud_flowsens_time").SelectedIndex;
                     try
                     {
                         window.Call("Sensor3_col_setup", Color.Orange);
+                        window.Get<DomainUpDown>("dud_flowsens_time").SelectedIndex = 1 - unit;
                         window.Click("menuItem19_Click");
                         Settings().Reload();
 
                         Window again = new Window();
                         Assert.Equal(Color.Orange.ToArgb(), again.Get<Button>("btn_change_color_3").ForeColor.ToArgb());
+                        Assert.Equal(1 - unit, again.Get<DomainUpDown>("dud_flowsens_time").SelectedIndex);
                     }
                     finally
                     {
                         window.Call("Sensor3_col_setup", old);
+                        window.Get<DomainUpDown>("dud_flowsens_time").SelectedIndex = unit;
                         window.Click("menuItem19_Click");
                     }
                 });
