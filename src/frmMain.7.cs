@@ -692,8 +692,8 @@ namespace FanControl
         }
 
         /// <summary>
-        /// The bound controls already keep their values in the settings; the colours are copied in
-        /// here.
+        /// The bound controls already keep their values in the settings; the colours and the flow
+        /// unit (a DomainUpDown's binding never writes back) are copied in here.
         /// </summary>
         private void save_settings()
         {
