@@ -139,6 +139,9 @@ namespace FanControl
                 return false;
             }
 
+            // Reset drops the tables of an earlier Save or Load, so the rows below are the file's.
+            ds.Reset();
+
             // A file that lacks one of the four tables, a column, or a row makes the reads below
             // throw.
             ds.ReadXml(this.ini_filename);

@@ -588,6 +588,7 @@ namespace FanControl
 			if (myusb.SensWire[7,0]) {g.DrawLine(mypen, 0, (btn_change_color_8.Top + btn_change_color_8.Height / 2 - pbSensWire.Top), pbSensWire.Width, (lab_Fan1wire.Top + lab_Fan1wire.Height / 2 - pbSensWire.Top));}
 			if (myusb.SensWire[7,1]) {g.DrawLine(mypen, 0, (btn_change_color_8.Top + btn_change_color_8.Height / 2 - pbSensWire.Top), pbSensWire.Width, (lab_Fan2wire.Top + lab_Fan2wire.Height / 2 - pbSensWire.Top));}
 			if (myusb.SensWire[7,2]) {g.DrawLine(mypen, 0, (btn_change_color_8.Top + btn_change_color_8.Height / 2 - pbSensWire.Top), pbSensWire.Width, (lab_Fan3wire.Top + lab_Fan3wire.Height / 2 - pbSensWire.Top));}
+			mypen.Dispose();
 		}
 
 		/// <summary>

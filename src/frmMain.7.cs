@@ -522,9 +522,9 @@ namespace FanControl
                     if ((n + i * 60) < textsize)
                     {
                         // Block layout: byte 0 is the command, byte 1 the block index, bytes 2–61
-                        // the text, and bytes 62–63 stay spaces. A char above 255 makes
-                        // Convert.ToByte throw OverflowException.
-                        datenblock[n + 2] = Convert.ToByte(chararray[n + i * 60]);
+                        // the text, and bytes 62–63 stay spaces. A char above 255 has no byte
+                        // and goes out as '?'.
+                        datenblock[n + 2] = chararray[n + i * 60] > 255 ? (byte)'?' : Convert.ToByte(chararray[n + i * 60]);
                     }
                 }
                 datenblock[0] = 0x04;//cmd_main
@@ -615,6 +615,9 @@ namespace FanControl
             Byte[] readBytes = new Byte[inBMPFile.Length];
             readBytes = myreader.ReadBytes((int)(inBMPFile.Length));
 
+            //close BMP file
+            inBMPFile.Close();
+
             //calculate properties
             datastart = readBytes[10];
             bytecount = readBytes.Length - datastart;
@@ -633,9 +636,6 @@ namespace FanControl
                     datablock[x * (graph_width / 8) + by] = (Byte)~(readBytes[datastart + bytecount - ((x + 1) * (graph_width / 8)) + by]);
                 }
             }
-
-            //close BMP file
-            inBMPFile.Close();
 
             //open newe file
             FileStream outBMPFile = new FileStream("graphdata.bin", FileMode.Create, FileAccess.Write);
@@ -771,7 +771,7 @@ namespace FanControl
             byte[] namedata = new byte[names.Length];
             for (int i = 0; i < names.Length; i++)
             {
-                namedata[i] = Convert.ToByte(names[i]);
+                namedata[i] = names[i] > 255 ? (byte)'?' : Convert.ToByte(names[i]);
             }
             flash_eeprom(ref namedata, eeprom_sensorname_adress);
         }

@@ -29,7 +29,7 @@ namespace FanControl
 		#region Variablen-Deklaration
         private System.ComponentModel.IContainer components;
         private byte[] eeprom_daten;
-        private int verify_error;
+        private int verify_error=-1;
         private CUSB myusb3;
         private int data_length;
         #endregion
@@ -388,9 +388,9 @@ namespace FanControl
 								break;
 						}									
 					}
-					// verify_error is only set by the verify step. A failed block leaves it at the
-					// failing address and skips this success branch.
-					if(verify_error==0)
+					// verify_error is only set by the verify step, -1 for a verified block. A failed
+					// block leaves it at the failing address, 0 included, and skips this success branch.
+					if(verify_error<0)
 					{
 						txb_remaining.Text="0";
 						pb_flash_status.Value=pb_flash_status.Maximum;
@@ -444,7 +444,7 @@ namespace FanControl
 					return false;				
 				}
 			}		
-			verify_error=0;
+			verify_error=-1;
 			return true;
 		}
 		private void button1_Click(object sender, System.EventArgs e)

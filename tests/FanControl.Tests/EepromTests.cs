@@ -83,10 +83,12 @@ namespace FanControl.Tests
                 data[20] = 0;
                 window.Call("flash_eeprom", data, 0x100);
                 window.Call("flash_eeprom", data, 0x2000);
-            }, Ui.Flash(status), Ui.Flash(status), Ui.Flash(status));
+                // A verify error at address 0 is no success.
+                window.Call("flash_eeprom", new byte[] { 0 }, 0);
+            }, Ui.Flash(status), Ui.Flash(status), Ui.Flash(status), Ui.Flash(status));
 
             Assert.StartsWith("Sucessfully finished", status[0]);
-            Assert.Equal(new[] { "verify error at adress: 276", "Wrong eeprom selected !!!" }, status.Skip(1));
+            Assert.Equal(new[] { "verify error at adress: 276", "Wrong eeprom selected !!!", "verify error at adress: 0" }, status.Skip(1));
         }
 
         [Fact]
@@ -137,13 +139,13 @@ namespace FanControl.Tests
             WithWindow((window, device) =>
             {
                 window.Poll(1);
-                window.Get<TextBox>("tbS1name").Text = "CPU";
+                window.Get<TextBox>("tbS1name").Text = "CPU \u20AC";
                 window.Get<TextBox>("tbS8name").Text = "Water outlet top";
 
                 window.Click("btn_saveNames_Click");
 
                 byte[] names = Eeprom(device, 0x1E00, 96);
-                Assert.Equal(Text("CPU         Sensor1     "), names.Take(24));
+                Assert.Equal(Text("CPU ?       Sensor1     "), names.Take(24));
                 Assert.Equal(Text("Water outlet"), names.Skip(84));
             }, Ui.Flash(status));
         }

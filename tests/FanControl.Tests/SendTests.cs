@@ -213,7 +213,7 @@ namespace FanControl.Tests
                 Ui.Run(() =>
                 {
                     Window window = new Window();
-                    string text = new string('a', 60) + "0123456789";
+                    string text = new string('a', 60) + "0123456789\u20AC";
                     window.Get<TextBox>("txb_lcdtext_line1").Text = text;
 
                     window.Click("btn_lcd_sendtext_Click");
@@ -223,7 +223,7 @@ namespace FanControl.Tests
                     Assert.Equal(new byte[] { 4, 0 }, written[0].Take(2));
                     Assert.Equal(text.Substring(0, 60), new string(written[0].Skip(2).Take(60).Select(b => (char)b).ToArray()));
                     Assert.Equal(new byte[] { 4, 1 }, written[1].Take(2));
-                    Assert.Equal("0123456789".PadRight(61), new string(written[1].Skip(2).Take(61).Select(b => (char)b).ToArray()));
+                    Assert.Equal("0123456789?".PadRight(61), new string(written[1].Skip(2).Take(61).Select(b => (char)b).ToArray()));
                     Last(device);
                 });
             }
