@@ -1087,12 +1087,12 @@ namespace FanControl
 			this.tb_rpm_Fan1.Size = new System.Drawing.Size(72, 16);
 			this.tb_rpm_Fan1.TabIndex = 0;
 			this.tb_rpm_Fan1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.InitializeComponentPart2();
-			this.InitializeComponentPart3();
-			this.InitializeComponentPart4();
-			this.InitializeComponentPart5();
-			this.InitializeComponentPart6();
-			this.InitializeComponentPart7();
+			this.InitializeDataAndSensorTabs();
+			this.InitializeSensorAndFanTabs();
+			this.InitializeGeneralAndFirmwareTabs();
+			this.InitializeAdvancedAndLightTabs();
+			this.InitializeLightAndLcdTabs();
+			this.InitializeHeaderAndWindow();
 		}
 	}
 }

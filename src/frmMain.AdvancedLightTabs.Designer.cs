@@ -11,8 +11,8 @@ namespace FanControl
 {
 	public partial class frmMain : System.Windows.Forms.Form
 	{
-#region <<.. fragment ..>>
-		private void InitializeComponentPart5()
+#region Windows Form Designer generated code
+		private void InitializeAdvancedAndLightTabs()
 		{
 			this.tabAdvanced.Text = "advanced info.";
 			this.groupBox13.Controls.Add(this.groupBox55);

@@ -8,7 +8,7 @@ namespace FanControl
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeDataAndSensorTabs()
         {
             this.groupBox1.Controls.Add(this.groupBox47);
             this.groupBox1.Controls.Add(this.txb_maxT_Sens8);

@@ -18,7 +18,7 @@ namespace FanControl
 		/// <summary>
 		/// Lays out these tabs; bound controls write Settings.Default on each change.
 		/// </summary>
-		private void InitializeComponentPart4()
+		private void InitializeGeneralAndFirmwareTabs()
 		{
 			// 
 			// tabPageGeneral

@@ -7,7 +7,7 @@ namespace FanControl
         /// <summary>
         /// Timer Elapsed handlers run on the form's UI thread; step time is 50–2500 ms.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeLightAndLcdTabs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             this.nud_light_sum_steps.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

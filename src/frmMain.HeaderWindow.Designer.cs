@@ -16,7 +16,7 @@ namespace FanControl
         /// Sets up the header, sensor labels and window, then resumes layout and ends init for
         /// every control.
         /// </summary>
-        private void InitializeComponentPart7()
+        private void InitializeHeaderAndWindow()
         {
 
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));

@@ -5,7 +5,7 @@ namespace FanControl
     public partial class frmMain : System.Windows.Forms.Form
     {
         #region " Windows Form Designer generated code "
-        private void InitializeComponentPart3()
+        private void InitializeSensorAndFanTabs()
         {
             this.gb_sens2_lin1.Size = new System.Drawing.Size(40, 2);
             this.gb_sens2_lin1.TabIndex = 255;
@@ -22,233 +22,249 @@ namespace FanControl
             this.nud_S2alarm.DecimalPlaces = 1;
             this.nud_S2alarm.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.nud_S2alarm.ForeColor = System.Drawing.Color.Silver;
-            System.Windows.Forms.NumericUpDown before = this.nud_S2alarm;
-            int[] expr = new int[4];
-            expr[0] = 5;
-            expr[3] = 65536;
-            before.Increment = new decimal(expr);
+            this.nud_S2alarm.Increment = new decimal(new int[] {
+            5,
+            0,
+            0,
+            65536});
             this.nud_S2alarm.Location = new System.Drawing.Point(400, 72);
-            System.Windows.Forms.NumericUpDown before1 = this.nud_S2alarm;
-            int[] expr1 = new int[4];
-            expr1[0] = 65;
-            before1.Maximum = new decimal(expr1);
-            System.Windows.Forms.NumericUpDown before2 = this.nud_S2alarm;
-            int[] expr2 = new int[4];
-            expr2[0] = 5;
-            expr2[3] = 65536;
-            before2.Minimum = new decimal(expr2);
+            this.nud_S2alarm.Maximum = new decimal(new int[] {
+            65,
+            0,
+            0,
+            0});
+            this.nud_S2alarm.Minimum = new decimal(new int[] {
+            5,
+            0,
+            0,
+            65536});
             this.nud_S2alarm.Name = "nud_S2alarm";
             this.nud_S2alarm.ReadOnly = true;
             this.nud_S2alarm.Size = new System.Drawing.Size(56, 19);
             this.nud_S2alarm.TabIndex = 229;
             this.nud_S2alarm.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            System.Windows.Forms.NumericUpDown before3 = this.nud_S2alarm;
-            int[] expr3 = new int[4];
-            expr3[0] = 25;
-            before3.Value = new decimal(expr3);
+            this.nud_S2alarm.Value = new decimal(new int[] {
+            25,
+            0,
+            0,
+            0});
             this.nud_S3alarm.BackColor = System.Drawing.Color.Black;
             this.nud_S3alarm.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.nud_S3alarm.DecimalPlaces = 1;
             this.nud_S3alarm.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.nud_S3alarm.ForeColor = System.Drawing.Color.Silver;
-            System.Windows.Forms.NumericUpDown before4 = this.nud_S3alarm;
-            int[] expr4 = new int[4];
-            expr4[0] = 5;
-            expr4[3] = 65536;
-            before4.Increment = new decimal(expr4);
+            this.nud_S3alarm.Increment = new decimal(new int[] {
+            5,
+            0,
+            0,
+            65536});
             this.nud_S3alarm.Location = new System.Drawing.Point(400, 96);
-            System.Windows.Forms.NumericUpDown before5 = this.nud_S3alarm;
-            int[] expr5 = new int[4];
-            expr5[0] = 65;
-            before5.Maximum = new decimal(expr5);
-            System.Windows.Forms.NumericUpDown before6 = this.nud_S3alarm;
-            int[] expr6 = new int[4];
-            expr6[0] = 5;
-            expr6[3] = 65536;
-            before6.Minimum = new decimal(expr6);
+            this.nud_S3alarm.Maximum = new decimal(new int[] {
+            65,
+            0,
+            0,
+            0});
+            this.nud_S3alarm.Minimum = new decimal(new int[] {
+            5,
+            0,
+            0,
+            65536});
             this.nud_S3alarm.Name = "nud_S3alarm";
             this.nud_S3alarm.ReadOnly = true;
             this.nud_S3alarm.Size = new System.Drawing.Size(56, 19);
             this.nud_S3alarm.TabIndex = 228;
             this.nud_S3alarm.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            System.Windows.Forms.NumericUpDown before7 = this.nud_S3alarm;
-            int[] expr7 = new int[4];
-            expr7[0] = 25;
-            before7.Value = new decimal(expr7);
+            this.nud_S3alarm.Value = new decimal(new int[] {
+            25,
+            0,
+            0,
+            0});
             this.nud_S4alarm.BackColor = System.Drawing.Color.Black;
             this.nud_S4alarm.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.nud_S4alarm.DecimalPlaces = 1;
             this.nud_S4alarm.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.nud_S4alarm.ForeColor = System.Drawing.Color.Silver;
-            System.Windows.Forms.NumericUpDown before8 = this.nud_S4alarm;
-            int[] expr8 = new int[4];
-            expr8[0] = 5;
-            expr8[3] = 65536;
-            before8.Increment = new decimal(expr8);
+            this.nud_S4alarm.Increment = new decimal(new int[] {
+            5,
+            0,
+            0,
+            65536});
             this.nud_S4alarm.Location = new System.Drawing.Point(400, 120);
-            System.Windows.Forms.NumericUpDown before9 = this.nud_S4alarm;
-            int[] expr9 = new int[4];
-            expr9[0] = 65;
-            before9.Maximum = new decimal(expr9);
-            System.Windows.Forms.NumericUpDown before10 = this.nud_S4alarm;
-            int[] expr10 = new int[4];
-            expr10[0] = 5;
-            expr10[3] = 65536;
-            before10.Minimum = new decimal(expr10);
+            this.nud_S4alarm.Maximum = new decimal(new int[] {
+            65,
+            0,
+            0,
+            0});
+            this.nud_S4alarm.Minimum = new decimal(new int[] {
+            5,
+            0,
+            0,
+            65536});
             this.nud_S4alarm.Name = "nud_S4alarm";
             this.nud_S4alarm.ReadOnly = true;
             this.nud_S4alarm.Size = new System.Drawing.Size(56, 19);
             this.nud_S4alarm.TabIndex = 227;
             this.nud_S4alarm.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            System.Windows.Forms.NumericUpDown before11 = this.nud_S4alarm;
-            int[] expr11 = new int[4];
-            expr11[0] = 25;
-            before11.Value = new decimal(expr11);
+            this.nud_S4alarm.Value = new decimal(new int[] {
+            25,
+            0,
+            0,
+            0});
             this.nud_S5alarm.BackColor = System.Drawing.Color.Black;
             this.nud_S5alarm.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.nud_S5alarm.DecimalPlaces = 1;
             this.nud_S5alarm.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.nud_S5alarm.ForeColor = System.Drawing.Color.Silver;
-            System.Windows.Forms.NumericUpDown before12 = this.nud_S5alarm;
-            int[] expr12 = new int[4];
-            expr12[0] = 5;
-            expr12[3] = 65536;
-            before12.Increment = new decimal(expr12);
+            this.nud_S5alarm.Increment = new decimal(new int[] {
+            5,
+            0,
+            0,
+            65536});
             this.nud_S5alarm.Location = new System.Drawing.Point(400, 144);
-            System.Windows.Forms.NumericUpDown before13 = this.nud_S5alarm;
-            int[] expr13 = new int[4];
-            expr13[0] = 65;
-            before13.Maximum = new decimal(expr13);
-            System.Windows.Forms.NumericUpDown before14 = this.nud_S5alarm;
-            int[] expr14 = new int[4];
-            expr14[0] = 5;
-            expr14[3] = 65536;
-            before14.Minimum = new decimal(expr14);
+            this.nud_S5alarm.Maximum = new decimal(new int[] {
+            65,
+            0,
+            0,
+            0});
+            this.nud_S5alarm.Minimum = new decimal(new int[] {
+            5,
+            0,
+            0,
+            65536});
             this.nud_S5alarm.Name = "nud_S5alarm";
             this.nud_S5alarm.ReadOnly = true;
             this.nud_S5alarm.Size = new System.Drawing.Size(56, 19);
             this.nud_S5alarm.TabIndex = 226;
             this.nud_S5alarm.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            System.Windows.Forms.NumericUpDown before15 = this.nud_S5alarm;
-            int[] expr15 = new int[4];
-            expr15[0] = 25;
-            before15.Value = new decimal(expr15);
+            this.nud_S5alarm.Value = new decimal(new int[] {
+            25,
+            0,
+            0,
+            0});
             this.nud_S6alarm.BackColor = System.Drawing.Color.Black;
             this.nud_S6alarm.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.nud_S6alarm.DecimalPlaces = 1;
             this.nud_S6alarm.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.nud_S6alarm.ForeColor = System.Drawing.Color.Silver;
-            System.Windows.Forms.NumericUpDown before16 = this.nud_S6alarm;
-            int[] expr16 = new int[4];
-            expr16[0] = 5;
-            expr16[3] = 65536;
-            before16.Increment = new decimal(expr16);
+            this.nud_S6alarm.Increment = new decimal(new int[] {
+            5,
+            0,
+            0,
+            65536});
             this.nud_S6alarm.Location = new System.Drawing.Point(400, 168);
-            System.Windows.Forms.NumericUpDown before17 = this.nud_S6alarm;
-            int[] expr17 = new int[4];
-            expr17[0] = 65;
-            before17.Maximum = new decimal(expr17);
-            System.Windows.Forms.NumericUpDown before18 = this.nud_S6alarm;
-            int[] expr18 = new int[4];
-            expr18[0] = 5;
-            expr18[3] = 65536;
-            before18.Minimum = new decimal(expr18);
+            this.nud_S6alarm.Maximum = new decimal(new int[] {
+            65,
+            0,
+            0,
+            0});
+            this.nud_S6alarm.Minimum = new decimal(new int[] {
+            5,
+            0,
+            0,
+            65536});
             this.nud_S6alarm.Name = "nud_S6alarm";
             this.nud_S6alarm.ReadOnly = true;
             this.nud_S6alarm.Size = new System.Drawing.Size(56, 19);
             this.nud_S6alarm.TabIndex = 225;
             this.nud_S6alarm.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            System.Windows.Forms.NumericUpDown before19 = this.nud_S6alarm;
-            int[] expr19 = new int[4];
-            expr19[0] = 25;
-            before19.Value = new decimal(expr19);
+            this.nud_S6alarm.Value = new decimal(new int[] {
+            25,
+            0,
+            0,
+            0});
             this.nud_S7alarm.BackColor = System.Drawing.Color.Black;
             this.nud_S7alarm.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.nud_S7alarm.DecimalPlaces = 1;
             this.nud_S7alarm.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.nud_S7alarm.ForeColor = System.Drawing.Color.Silver;
-            System.Windows.Forms.NumericUpDown before20 = this.nud_S7alarm;
-            int[] expr20 = new int[4];
-            expr20[0] = 5;
-            expr20[3] = 65536;
-            before20.Increment = new decimal(expr20);
+            this.nud_S7alarm.Increment = new decimal(new int[] {
+            5,
+            0,
+            0,
+            65536});
             this.nud_S7alarm.Location = new System.Drawing.Point(400, 192);
-            System.Windows.Forms.NumericUpDown before21 = this.nud_S7alarm;
-            int[] expr21 = new int[4];
-            expr21[0] = 65;
-            before21.Maximum = new decimal(expr21);
-            System.Windows.Forms.NumericUpDown before22 = this.nud_S7alarm;
-            int[] expr22 = new int[4];
-            expr22[0] = 5;
-            expr22[3] = 65536;
-            before22.Minimum = new decimal(expr22);
+            this.nud_S7alarm.Maximum = new decimal(new int[] {
+            65,
+            0,
+            0,
+            0});
+            this.nud_S7alarm.Minimum = new decimal(new int[] {
+            5,
+            0,
+            0,
+            65536});
             this.nud_S7alarm.Name = "nud_S7alarm";
             this.nud_S7alarm.ReadOnly = true;
             this.nud_S7alarm.Size = new System.Drawing.Size(56, 19);
             this.nud_S7alarm.TabIndex = 224;
             this.nud_S7alarm.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            System.Windows.Forms.NumericUpDown before23 = this.nud_S7alarm;
-            int[] expr23 = new int[4];
-            expr23[0] = 25;
-            before23.Value = new decimal(expr23);
+            this.nud_S7alarm.Value = new decimal(new int[] {
+            25,
+            0,
+            0,
+            0});
             this.nud_S8alarm.BackColor = System.Drawing.Color.Black;
             this.nud_S8alarm.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.nud_S8alarm.DecimalPlaces = 1;
             this.nud_S8alarm.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.nud_S8alarm.ForeColor = System.Drawing.Color.Silver;
-            System.Windows.Forms.NumericUpDown before24 = this.nud_S8alarm;
-            int[] expr24 = new int[4];
-            expr24[0] = 5;
-            expr24[3] = 65536;
-            before24.Increment = new decimal(expr24);
+            this.nud_S8alarm.Increment = new decimal(new int[] {
+            5,
+            0,
+            0,
+            65536});
             this.nud_S8alarm.Location = new System.Drawing.Point(400, 216);
-            System.Windows.Forms.NumericUpDown before25 = this.nud_S8alarm;
-            int[] expr25 = new int[4];
-            expr25[0] = 65;
-            before25.Maximum = new decimal(expr25);
-            System.Windows.Forms.NumericUpDown before26 = this.nud_S8alarm;
-            int[] expr26 = new int[4];
-            expr26[0] = 5;
-            expr26[3] = 65536;
-            before26.Minimum = new decimal(expr26);
+            this.nud_S8alarm.Maximum = new decimal(new int[] {
+            65,
+            0,
+            0,
+            0});
+            this.nud_S8alarm.Minimum = new decimal(new int[] {
+            5,
+            0,
+            0,
+            65536});
             this.nud_S8alarm.Name = "nud_S8alarm";
             this.nud_S8alarm.ReadOnly = true;
             this.nud_S8alarm.Size = new System.Drawing.Size(56, 19);
             this.nud_S8alarm.TabIndex = 223;
             this.nud_S8alarm.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            System.Windows.Forms.NumericUpDown before27 = this.nud_S8alarm;
-            int[] expr27 = new int[4];
-            expr27[0] = 25;
-            before27.Value = new decimal(expr27);
+            this.nud_S8alarm.Value = new decimal(new int[] {
+            25,
+            0,
+            0,
+            0});
             this.nud_S1alarm.BackColor = System.Drawing.Color.Black;
             this.nud_S1alarm.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.nud_S1alarm.DecimalPlaces = 1;
             this.nud_S1alarm.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.nud_S1alarm.ForeColor = System.Drawing.Color.Silver;
-            System.Windows.Forms.NumericUpDown before28 = this.nud_S1alarm;
-            int[] expr28 = new int[4];
-            expr28[0] = 5;
-            expr28[3] = 65536;
-            before28.Increment = new decimal(expr28);
+            this.nud_S1alarm.Increment = new decimal(new int[] {
+            5,
+            0,
+            0,
+            65536});
             this.nud_S1alarm.Location = new System.Drawing.Point(400, 48);
-            System.Windows.Forms.NumericUpDown before29 = this.nud_S1alarm;
-            int[] expr29 = new int[4];
-            expr29[0] = 65;
-            before29.Maximum = new decimal(expr29);
-            System.Windows.Forms.NumericUpDown before30 = this.nud_S1alarm;
-            int[] expr30 = new int[4];
-            expr30[0] = 5;
-            expr30[3] = 65536;
-            before30.Minimum = new decimal(expr30);
+            this.nud_S1alarm.Maximum = new decimal(new int[] {
+            65,
+            0,
+            0,
+            0});
+            this.nud_S1alarm.Minimum = new decimal(new int[] {
+            5,
+            0,
+            0,
+            65536});
             this.nud_S1alarm.Name = "nud_S1alarm";
             this.nud_S1alarm.ReadOnly = true;
             this.nud_S1alarm.Size = new System.Drawing.Size(56, 19);
             this.nud_S1alarm.TabIndex = 222;
             this.nud_S1alarm.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            System.Windows.Forms.NumericUpDown before31 = this.nud_S1alarm;
-            int[] expr31 = new int[4];
-            expr31[0] = 25;
-            before31.Value = new decimal(expr31);
+            this.nud_S1alarm.Value = new decimal(new int[] {
+            25,
+            0,
+            0,
+            0});
             this.label43.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label43.ForeColor = System.Drawing.Color.Silver;
             this.label43.Location = new System.Drawing.Point(509, 32);
@@ -457,7 +473,7 @@ namespace FanControl
             this.tbS1name.WordWrap = false;
             this.labS8num.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.labS8num.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labS8num.ForeColor = System.Drawing.Color.FromArgb(((int)(224)), ((int)(224)), ((int)(224)));
+            this.labS8num.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224);
             this.labS8num.Location = new System.Drawing.Point(16, 216);
             this.labS8num.Name = "labS8num";
             this.labS8num.Size = new System.Drawing.Size(16, 16);
@@ -466,7 +482,7 @@ namespace FanControl
             this.labS8num.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labS7num.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.labS7num.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labS7num.ForeColor = System.Drawing.Color.FromArgb(((int)(224)), ((int)(224)), ((int)(224)));
+            this.labS7num.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224);
             this.labS7num.Location = new System.Drawing.Point(16, 192);
             this.labS7num.Name = "labS7num";
             this.labS7num.Size = new System.Drawing.Size(16, 16);
@@ -475,7 +491,7 @@ namespace FanControl
             this.labS7num.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labS6num.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.labS6num.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labS6num.ForeColor = System.Drawing.Color.FromArgb(((int)(224)), ((int)(224)), ((int)(224)));
+            this.labS6num.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224);
             this.labS6num.Location = new System.Drawing.Point(16, 168);
             this.labS6num.Name = "labS6num";
             this.labS6num.Size = new System.Drawing.Size(16, 16);
@@ -484,7 +500,7 @@ namespace FanControl
             this.labS6num.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labS5num.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.labS5num.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labS5num.ForeColor = System.Drawing.Color.FromArgb(((int)(224)), ((int)(224)), ((int)(224)));
+            this.labS5num.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224);
             this.labS5num.Location = new System.Drawing.Point(16, 144);
             this.labS5num.Name = "labS5num";
             this.labS5num.Size = new System.Drawing.Size(16, 16);
@@ -493,7 +509,7 @@ namespace FanControl
             this.labS5num.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labS4num.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.labS4num.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labS4num.ForeColor = System.Drawing.Color.FromArgb(((int)(224)), ((int)(224)), ((int)(224)));
+            this.labS4num.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224);
             this.labS4num.Location = new System.Drawing.Point(16, 120);
             this.labS4num.Name = "labS4num";
             this.labS4num.Size = new System.Drawing.Size(16, 16);
@@ -502,7 +518,7 @@ namespace FanControl
             this.labS4num.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labS3num.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.labS3num.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labS3num.ForeColor = System.Drawing.Color.FromArgb(((int)(224)), ((int)(224)), ((int)(224)));
+            this.labS3num.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224);
             this.labS3num.Location = new System.Drawing.Point(16, 96);
             this.labS3num.Name = "labS3num";
             this.labS3num.Size = new System.Drawing.Size(24, 16);
@@ -511,7 +527,7 @@ namespace FanControl
             this.labS3num.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labS2num.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.labS2num.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labS2num.ForeColor = System.Drawing.Color.FromArgb(((int)(224)), ((int)(224)), ((int)(224)));
+            this.labS2num.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224);
             this.labS2num.Location = new System.Drawing.Point(16, 72);
             this.labS2num.Name = "labS2num";
             this.labS2num.Size = new System.Drawing.Size(16, 16);
@@ -520,14 +536,14 @@ namespace FanControl
             this.labS2num.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labS1num.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.labS1num.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labS1num.ForeColor = System.Drawing.Color.FromArgb(((int)(224)), ((int)(224)), ((int)(224)));
+            this.labS1num.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224);
             this.labS1num.Location = new System.Drawing.Point(16, 48);
             this.labS1num.Name = "labS1num";
             this.labS1num.Size = new System.Drawing.Size(16, 16);
             this.labS1num.TabIndex = 32;
             this.labS1num.Text = "1";
             this.labS1num.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.tabPageFan.BackColor = System.Drawing.Color.FromArgb(((int)(80)), ((int)(80)), ((int)(80)));
+            this.tabPageFan.BackColor = System.Drawing.Color.FromArgb(80, 80, 80);
             this.tabPageFan.Controls.Add(this.label22);
             this.tabPageFan.Controls.Add(this.groupBox27);
             this.tabPageFan.Controls.Add(this.groupBox26);
@@ -540,7 +556,7 @@ namespace FanControl
             this.tabPageFan.Controls.Add(this.label13);
             this.tabPageFan.Controls.Add(this.label8);
             this.tabPageFan.Controls.Add(this.label9);
-            this.tabPageFan.ForeColor = System.Drawing.Color.FromArgb(((int)(224)), ((int)(224)), ((int)(224)));
+            this.tabPageFan.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224);
             this.tabPageFan.Location = new System.Drawing.Point(4, 25);
             this.tabPageFan.Name = "tabPageFan";
             this.tabPageFan.Size = new System.Drawing.Size(786, 453);
@@ -563,7 +579,7 @@ namespace FanControl
             this.groupBox27.Controls.Add(this.tkb_pwm_Fan2);
             this.groupBox27.Controls.Add(this.lbl_stus_fan2);
             this.groupBox27.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.groupBox27.ForeColor = System.Drawing.Color.FromArgb(((int)(224)), ((int)(224)), ((int)(224)));
+            this.groupBox27.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224);
             this.groupBox27.Location = new System.Drawing.Point(14, 143);
             this.groupBox27.Name = "groupBox27";
             this.groupBox27.Size = new System.Drawing.Size(755, 97);
@@ -620,22 +636,25 @@ namespace FanControl
             this.nud_fan_limit2.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.nud_fan_limit2.ForeColor = System.Drawing.Color.Silver;
             this.nud_fan_limit2.Location = new System.Drawing.Point(147, 74);
-            System.Windows.Forms.NumericUpDown before32 = this.nud_fan_limit2;
-            int[] expr32 = new int[4];
-            expr32[0] = 50;
-            before32.Maximum = new decimal(expr32);
-            System.Windows.Forms.NumericUpDown before33 = this.nud_fan_limit2;
-            int[] expr33 = new int[4];
-            expr33[0] = 10;
-            before33.Minimum = new decimal(expr33);
+            this.nud_fan_limit2.Maximum = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+            this.nud_fan_limit2.Minimum = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
             this.nud_fan_limit2.Name = "nud_fan_limit2";
             this.nud_fan_limit2.Size = new System.Drawing.Size(119, 17);
             this.nud_fan_limit2.TabIndex = 216;
             this.nud_fan_limit2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            System.Windows.Forms.NumericUpDown before34 = this.nud_fan_limit2;
-            int[] expr34 = new int[4];
-            expr34[0] = 10;
-            before34.Value = new decimal(expr34);
+            this.nud_fan_limit2.Value = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
             this.chkbox_Fan2_auto.BackColor = System.Drawing.Color.Black;
             this.chkbox_Fan2_auto.Checked = true;
             this.chkbox_Fan2_auto.CheckState = System.Windows.Forms.CheckState.Checked;
@@ -676,7 +695,7 @@ namespace FanControl
             this.groupBox26.Controls.Add(this.lbl_stus_fan1);
             this.groupBox26.Controls.Add(this.chkbox_Fan1_auto);
             this.groupBox26.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.groupBox26.ForeColor = System.Drawing.Color.FromArgb(((int)(224)), ((int)(224)), ((int)(224)));
+            this.groupBox26.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224);
             this.groupBox26.Location = new System.Drawing.Point(14, 40);
             this.groupBox26.Name = "groupBox26";
             this.groupBox26.Size = new System.Drawing.Size(755, 97);
@@ -725,22 +744,25 @@ namespace FanControl
             this.nud_fan_limit1.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.nud_fan_limit1.ForeColor = System.Drawing.Color.Silver;
             this.nud_fan_limit1.Location = new System.Drawing.Point(147, 74);
-            System.Windows.Forms.NumericUpDown before35 = this.nud_fan_limit1;
-            int[] expr35 = new int[4];
-            expr35[0] = 50;
-            before35.Maximum = new decimal(expr35);
-            System.Windows.Forms.NumericUpDown before36 = this.nud_fan_limit1;
-            int[] expr36 = new int[4];
-            expr36[0] = 10;
-            before36.Minimum = new decimal(expr36);
+            this.nud_fan_limit1.Maximum = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+            this.nud_fan_limit1.Minimum = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
             this.nud_fan_limit1.Name = "nud_fan_limit1";
             this.nud_fan_limit1.Size = new System.Drawing.Size(119, 17);
             this.nud_fan_limit1.TabIndex = 215;
             this.nud_fan_limit1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            System.Windows.Forms.NumericUpDown before37 = this.nud_fan_limit1;
-            int[] expr37 = new int[4];
-            expr37[0] = 10;
-            before37.Value = new decimal(expr37);
+            this.nud_fan_limit1.Value = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
             this.label21.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label21.ForeColor = System.Drawing.Color.Silver;
             this.label21.Location = new System.Drawing.Point(147, 55);
@@ -796,7 +818,7 @@ namespace FanControl
             this.chkbox_setup_2.TabIndex = 204;
             this.chkbox_setup_2.Text = "edit settings";
             this.chkbox_setup_2.CheckedChanged += new System.EventHandler(this.chkbox_setup_2_CheckedChanged);
-            this.btn_send_setup_2.BackColor = System.Drawing.Color.FromArgb(((int)(80)), ((int)(80)), ((int)(80)));
+            this.btn_send_setup_2.BackColor = System.Drawing.Color.FromArgb(80, 80, 80);
             this.btn_send_setup_2.Enabled = false;
             this.btn_send_setup_2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btn_send_setup_2.ForeColor = System.Drawing.Color.Silver;
@@ -827,7 +849,7 @@ namespace FanControl
             this.groupBox28.Controls.Add(this.tkb_pwm_Fan3);
             this.groupBox28.Controls.Add(this.lbl_stus_fan3);
             this.groupBox28.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.groupBox28.ForeColor = System.Drawing.Color.FromArgb(((int)(224)), ((int)(224)), ((int)(224)));
+            this.groupBox28.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224);
             this.groupBox28.Location = new System.Drawing.Point(14, 246);
             this.groupBox28.Name = "groupBox28";
             this.groupBox28.Size = new System.Drawing.Size(755, 97);
@@ -884,22 +906,25 @@ namespace FanControl
             this.nud_fan_limit3.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.nud_fan_limit3.ForeColor = System.Drawing.Color.Silver;
             this.nud_fan_limit3.Location = new System.Drawing.Point(147, 74);
-            System.Windows.Forms.NumericUpDown before38 = this.nud_fan_limit3;
-            int[] expr38 = new int[4];
-            expr38[0] = 50;
-            before38.Maximum = new decimal(expr38);
-            System.Windows.Forms.NumericUpDown before39 = this.nud_fan_limit3;
-            int[] expr39 = new int[4];
-            expr39[0] = 10;
-            before39.Minimum = new decimal(expr39);
+            this.nud_fan_limit3.Maximum = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+            this.nud_fan_limit3.Minimum = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
             this.nud_fan_limit3.Name = "nud_fan_limit3";
             this.nud_fan_limit3.Size = new System.Drawing.Size(119, 17);
             this.nud_fan_limit3.TabIndex = 216;
             this.nud_fan_limit3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            System.Windows.Forms.NumericUpDown before40 = this.nud_fan_limit3;
-            int[] expr40 = new int[4];
-            expr40[0] = 10;
-            before40.Value = new decimal(expr40);
+            this.nud_fan_limit3.Value = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
             this.chkbox_Fan3_auto.BackColor = System.Drawing.Color.Black;
             this.chkbox_Fan3_auto.Checked = true;
             this.chkbox_Fan3_auto.CheckState = System.Windows.Forms.CheckState.Checked;
@@ -961,12 +986,12 @@ namespace FanControl
             this.label9.TabIndex = 216;
             this.label9.Text = "status";
             this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.tabPageGeneral.BackColor = System.Drawing.Color.FromArgb(((int)(80)), ((int)(80)), ((int)(80)));
+            this.tabPageGeneral.BackColor = System.Drawing.Color.FromArgb(80, 80, 80);
             this.tabPageGeneral.Controls.Add(this.groupBox56);
             this.tabPageGeneral.Controls.Add(this.groupBox19);
             this.tabPageGeneral.Controls.Add(this.groupBox3);
             this.tabPageGeneral.Controls.Add(this.groupBox12);
-            this.tabPageGeneral.ForeColor = System.Drawing.Color.FromArgb(((int)(224)), ((int)(224)), ((int)(224)));
+            this.tabPageGeneral.ForeColor = System.Drawing.Color.FromArgb(224, 224, 224);
             this.tabPageGeneral.Location = new System.Drawing.Point(4, 25);
             this.tabPageGeneral.Name = "tabPageGeneral";
             this.tabPageGeneral.Size = new System.Drawing.Size(786, 453);
