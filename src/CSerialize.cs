@@ -92,28 +92,28 @@ namespace FanControl
             ds.Tables["Programm"].Columns.Add(column12);
             ds.Tables["Programm"].Columns.Add(column13);
 
-            System.Data.DataRow row3 = ds.Tables["Diagram"].NewRow();
-            row3["ViewTime"] = this.diagr_viewtime;
-            row3["LogTime"] = this.diagr_logtime;
-            row3["MaxPoints"] = this.diagr_maxpoints;
-            row3["SmoothValue"] = this.diagr_smoothfact;
-            row3["SmoothEnabled"] = this.diagr_smooth_en;
-            row3["ImageDisabled"] = this.diagr_image_en;
+            System.Data.DataRow diagr_row = ds.Tables["Diagram"].NewRow();
+            diagr_row["ViewTime"] = this.diagr_viewtime;
+            diagr_row["LogTime"] = this.diagr_logtime;
+            diagr_row["MaxPoints"] = this.diagr_maxpoints;
+            diagr_row["SmoothValue"] = this.diagr_smoothfact;
+            diagr_row["SmoothEnabled"] = this.diagr_smooth_en;
+            diagr_row["ImageDisabled"] = this.diagr_image_en;
 
-            ds.Tables["Diagram"].Rows.Add(row3);
+            ds.Tables["Diagram"].Rows.Add(diagr_row);
 
-            System.Data.DataRow row4 = ds.Tables["USB"].NewRow();
-            row4["UpdateTime"] = this.usb_updtime;
-            row4["DeviceNumber"] = this.DeviceNumber;
-            row4["EepromType"] = this.eeprom_type;
+            System.Data.DataRow usb_row = ds.Tables["USB"].NewRow();
+            usb_row["UpdateTime"] = this.usb_updtime;
+            usb_row["DeviceNumber"] = this.DeviceNumber;
+            usb_row["EepromType"] = this.eeprom_type;
 
-            ds.Tables["USB"].Rows.Add(row4);
+            ds.Tables["USB"].Rows.Add(usb_row);
 
-            System.Data.DataRow row5 = ds.Tables["Programm"].NewRow();
-            row5["flow_sens_pulse"] = this.flow_sens_pulse;
-            row5["flow_sens_en"] = this.flow_sens_en;
+            System.Data.DataRow prog_row = ds.Tables["Programm"].NewRow();
+            prog_row["flow_sens_pulse"] = this.flow_sens_pulse;
+            prog_row["flow_sens_en"] = this.flow_sens_en;
 
-            ds.Tables["Programm"].Rows.Add(row5);
+            ds.Tables["Programm"].Rows.Add(prog_row);
 
             addRowCol("Sens 1", Sens_color[0]);
             addRowCol("Sens 2", Sens_color[1]);

@@ -96,15 +96,15 @@ namespace FanControl
         {
             if (eeprom_type == 256)
             {
-                AN21XX.EEP_Write(DevNum, (byte)9, 0xA2, adress, daten);
+                AN21XX.EEP_Write(DevNum, 9, 0xA2, adress, daten);
             }
             else if (eeprom_type == 128)
             {
-                AN21XX.EEP_Write(DevNum, (byte)8, 0xA2, adress, daten);
+                AN21XX.EEP_Write(DevNum, 8, 0xA2, adress, daten);
             }
             else
             {
-                AN21XX.EEP_Write(DevNum, (byte)7, 0xA2, adress, daten);
+                AN21XX.EEP_Write(DevNum, 7, 0xA2, adress, daten);
             }
         }
         public bool read_eeprom_data(ref byte[] all_data, int adress, int eeprom_type)
@@ -112,7 +112,6 @@ namespace FanControl
             int array_size = all_data.Length;
             int data_number = 7;
             int rest = 0;
-            int address = adress;
             int count = 0;
             if (eeprom_init())
             {
@@ -128,8 +127,8 @@ namespace FanControl
                         byte[] data2 = new byte[rest];
                         // The same chunk is read twice into one buffer. Only the second result is
                         // copied.
-                        read_eeprom_loop(ref data2, address + (count * data_number), eeprom_type);
-                        read_eeprom_loop(ref data2, address + (count * data_number), eeprom_type);
+                        read_eeprom_loop(ref data2, adress + (count * data_number), eeprom_type);
+                        read_eeprom_loop(ref data2, adress + (count * data_number), eeprom_type);
                         for (int i = 0; i < rest; i++)
                         {
                             all_data[count * data_number + i] = data2[i];
@@ -138,8 +137,8 @@ namespace FanControl
                     else
                     {
                         byte[] data = new byte[data_number];
-                        read_eeprom_loop(ref data, address + (count * data_number), eeprom_type);
-                        read_eeprom_loop(ref data, address + (count * data_number), eeprom_type);
+                        read_eeprom_loop(ref data, adress + (count * data_number), eeprom_type);
+                        read_eeprom_loop(ref data, adress + (count * data_number), eeprom_type);
                         for (int i = 0; i < data_number; i++)
                         {
                             all_data[count * data_number + i] = data[i];
@@ -157,15 +156,15 @@ namespace FanControl
         {
             if (eeprom_type == 256)
             {
-                AN21XX.EEP_Read(DevNum, (byte)9, 0xA3, adress, ref t_data);
+                AN21XX.EEP_Read(DevNum, 9, 0xA3, adress, ref t_data);
             }
             else if (eeprom_type == 128)
             {
-                AN21XX.EEP_Read(DevNum, (byte)8, 0xA3, adress, ref t_data);
+                AN21XX.EEP_Read(DevNum, 8, 0xA3, adress, ref t_data);
             }
             else
             {
-                AN21XX.EEP_Read(DevNum, (byte)7, 0xA3, adress, ref t_data);
+                AN21XX.EEP_Read(DevNum, 7, 0xA3, adress, ref t_data);
             }
         }
         public void Write_Datablock(ref byte[] datenblock)
@@ -214,7 +213,7 @@ namespace FanControl
             SensorName[8] = @"Fan1";
             SensorName[9] = @"Fan2";
             SensorName[10] = @"Fan3";
-            convertIxviro_Jalrano();
+            convert_sensor_wire();
             return true;
         }
         private string convert_sensor_name()
@@ -230,14 +229,14 @@ namespace FanControl
             return rst;
 
         }
-        private void convertIxviro_Jalrano()
+        private void convert_sensor_wire()
         {
             for (byte j = 0; j < 8; j++)
             {
                 // Bits 0 to 2 of Bulk_Array_1[8 + j] map to the three entries for sensor j.
-                SensWire[j, 0] = (((this.Bulk_Array_1[8 + j] & 1) == 1) ? (1) : (0)) != 0;
-                SensWire[j, 1] = (((this.Bulk_Array_1[8 + j] & 2) == 2) ? (1) : (0)) != 0;
-                SensWire[j, 2] = (((this.Bulk_Array_1[8 + j] & 4) == 4) ? (1) : (0)) != 0;
+                SensWire[j, 0] = (this.Bulk_Array_1[8 + j] & 1) == 1;
+                SensWire[j, 1] = (this.Bulk_Array_1[8 + j] & 2) == 2;
+                SensWire[j, 2] = (this.Bulk_Array_1[8 + j] & 4) == 4;
             }
         }
         private bool check_data()
@@ -512,7 +511,7 @@ namespace FanControl
         public double read_temperature(int sensor)
         {
             byte c_byte = Bulk_Array_1[sensor * 4 + 32];
-            double blane_byte = Bulk_Array_1[sensor * 4 + 33];
+            double sign_byte = Bulk_Array_1[sensor * 4 + 33];
             double mod_byte = Bulk_Array_1[sensor * 4 + 34];
             double res_byte = Bulk_Array_1[sensor * 4 + 35];
 
@@ -520,7 +519,7 @@ namespace FanControl
             // only eight entries. Bit n of byte 27 marks sensor n as active.
             if ((Bulk_Array_1[27] & Convert.ToByte(Math.Pow(2, sensor))) != 0)
             {
-                if (blane_byte == 0)
+                if (sign_byte == 0)
                 {
                     c_byte &= 0xFE;
 
@@ -537,7 +536,7 @@ namespace FanControl
 
                     return temp;
                 }
-                else if (blane_byte == 255)
+                else if (sign_byte == 255)
                 {
                     // Negative reading. c_byte 246 inverts to 9, masks to 8 and adds 2 to give 10.
                     // With res 16 and mod 4 this yields -5.0 + 0.75 = -4.25.
@@ -632,20 +631,20 @@ namespace FanControl
         public string read_fan_active(int fan_number)
         {
             string read;
-            int fan = 0;
+            int fan_mask = 0;
 
             // Fan 0 uses mask 4, fan 1 uses mask 8, and every other number uses mask 1.
             if (fan_number == 0)
             {
-                fan = 4;
+                fan_mask = 4;
             }
             else if (fan_number == 1)
             {
-                fan = 8;
+                fan_mask = 8;
             }
             else
             {
-                fan = 1;
+                fan_mask = 1;
             }
 
             // The operation mode is checked before the per-fan enable mask. Night mode without a
@@ -658,7 +657,7 @@ namespace FanControl
             {
                 read = "100 %";
             }
-            else if ((Bulk_Array_1[21] & fan) == 0)
+            else if ((Bulk_Array_1[21] & fan_mask) == 0)
             {
                 read = "inactive";
             }
@@ -827,7 +826,7 @@ namespace FanControl
             Bulk_out_array[16] = this.Bulk_Array_1[15];
             // A fan in automatic mode is sent as 0. A manual fan is sent with its stored duty
             // byte, which is the cycle + 1.
-            if (read_FanMode(0) != false)
+            if (read_FanMode(0))
             {
                 this.Bulk_out_array[17] = 0;
             }
@@ -835,7 +834,7 @@ namespace FanControl
             {
                 this.Bulk_out_array[17] = this.Bulk_Array_2[14];
             }
-            if (read_FanMode(1) != false)
+            if (read_FanMode(1))
             {
                 this.Bulk_out_array[18] = 0;
             }
@@ -843,7 +842,7 @@ namespace FanControl
             {
                 this.Bulk_out_array[18] = this.Bulk_Array_2[15];
             }
-            if (read_FanMode(2) != false)
+            if (read_FanMode(2))
             {
                 this.Bulk_out_array[19] = 0;
             }

@@ -13,12 +13,12 @@ namespace FanControl
 		private ComboBox[] cmb_line;
 		private Button btn_flash_lines;
 		private Button btn_close;
-		private CUSB myusb4;
+		private CUSB myusb;
 		private int eeprom_type;
 
 		public frmLineSelect(int lines, string lcd, ref CUSB usb, int eeprom)
 		{
-			myusb4 = usb;
+			myusb = usb;
 			eeprom_type = eeprom;
 			cmb_line = new ComboBox[lines];
 
@@ -74,7 +74,7 @@ namespace FanControl
 			{
 				linedata[i] = (byte)cmb_line[i].SelectedIndex;
 			}
-			frm_flash_eeprom dlg = new frm_flash_eeprom(ref linedata, frmMain.eeprom_linetable_adress, eeprom_type, ref myusb4);
+			frm_flash_eeprom dlg = new frm_flash_eeprom(ref linedata, frmMain.eeprom_linetable_adress, eeprom_type, ref myusb);
 			dlg.ShowDialog(this);
 			dlg.Dispose();
 		}

@@ -19,26 +19,26 @@ namespace FanControl
         {
 
             int dlength = 64;
-            byte[] ladder = new byte[dlength];
+            byte[] lightdata = new byte[dlength];
 
 
             // The slide time is turned into steps of 10 minus 4 by integer division: 100 → 6, and
             // 105 → 6 as well.
             mylight.init_lightseq((Convert.ToInt32(nud_light_slidetime.Value) / 10) - 4, Convert.ToInt32(nud_light_sum_steps.Value));
-            ladder = mylight.light_seq_data;
+            lightdata = mylight.light_seq_data;
 
-            save_bin_file("light control data", "*.bin", "bin", ref ladder);
+            save_bin_file("light control data", "*.bin", "bin", ref lightdata);
 
         }
 
         private void btn_load_lightdata_Click(object sender, EventArgs e)
         {
-            byte[] ladder = null;
-            if (!open_bin_file("light control data", ref ladder))
+            byte[] lightdata = null;
+            if (!open_bin_file("light control data", ref lightdata))
             {
                 return;
             }
-            Array.Copy(ladder, mylight.light_seq_data, mylight.light_seq_data.Length);
+            Array.Copy(lightdata, mylight.light_seq_data, mylight.light_seq_data.Length);
 
             // The reverse of btn_save_lightdata_Click: the stored step byte is time / 10 - 4.
             nud_light_slidetime.Value = (mylight.light_seq_data[1] + 4) * 10;
@@ -452,12 +452,12 @@ namespace FanControl
                     // With 150 pulses and 100 pulses per litre, 150 × 60 / 100 = 90 litre/hour,
                     // and 150 / 100 = 1.50 litre/min. nud_pulse_litre at zero throws
                     // DivideByZeroException.
-                    decimal temp = (decimal)((value * 60) / this.nud_pulse_litre.Value);
+                    decimal temp = (value * 60) / this.nud_pulse_litre.Value;
                     result = temp.ToString("#0 litre/hour");
                 }
                 else
                 {
-                    decimal temp = ((decimal)value / this.nud_pulse_litre.Value);
+                    decimal temp = value / this.nud_pulse_litre.Value;
                     result = temp.ToString("#0.00 litre/min.");
                 }
             }
@@ -884,7 +884,6 @@ namespace FanControl
             txb_sensnumber7.Text = txb_sensnumber7.Text.PadRight(16, 'f');
             txb_sensnumber8.Text = txb_sensnumber8.Text.PadRight(16, 'f');
 
-            string strbyte;
             int i;
             string hexstring;
             // Eight slots of 8 ID bytes plus 2 filler bytes (0xff) make 8 × 10 = 0x50 bytes,

@@ -340,7 +340,7 @@ namespace FanControl
 
 					// The axis title shows the scale's Format string itself, that is, the time
 					// pattern in use.
-					zedGraphControl1.GraphPane.XAxis.Title.Text = "time / " + Convert.ToString(zedGraphControl1.GraphPane.XAxis.Scale.Format);
+					zedGraphControl1.GraphPane.XAxis.Title.Text = "time / " + zedGraphControl1.GraphPane.XAxis.Scale.Format;
 
 					break;
 
@@ -414,7 +414,7 @@ namespace FanControl
 				int tempval  = myusb.read_fanspeed(i);
 				// Fan curves follow the eight sensor curves, so fans 1 to 3 use curve indices 8 to
 				// 10.
-				mydiag.add_data_Point((byte)(i+8), (double)(tempval), ref zedGraphControl1);
+				mydiag.add_data_Point((byte)(i+8), tempval, ref zedGraphControl1);
 			}
 
 			// XDate.AddMinutes changes the value in place. The visible window starts

@@ -424,16 +424,16 @@ namespace FanControl
 			// The read-back buffer has the block's length, so a short last block is compared only
 			// over its own bytes.
 			int eeprom_length=old_data.Length;
-			byte[] cmd_data= new byte[eeprom_length];
+			byte[] read_data= new byte[eeprom_length];
 			txb_status.Text="verify...";
 			this.Refresh();
 			// The block is read twice into the same buffer, and only the second result is
 			// compared.
-			myusb3.read_eeprom_loop(ref cmd_data,r_adress,r_eeprom_type);
-			myusb3.read_eeprom_loop(ref cmd_data,r_adress,r_eeprom_type);
+			myusb3.read_eeprom_loop(ref read_data,r_adress,r_eeprom_type);
+			myusb3.read_eeprom_loop(ref read_data,r_adress,r_eeprom_type);
 			for(int x=0; x<(eeprom_length);x++)
 			{
-				if(old_data[x]!=cmd_data[x])
+				if(old_data[x]!=read_data[x])
 				{
 					// Stores the absolute address of the first differing byte, shown in decimal.
 					// The USB link is closed before returning false.
