@@ -22,31 +22,30 @@ namespace FanControl
 			}
 			if (this.wireElement != "")
 			{
-				string text = this.wireElement;
-				string text2 = text;
-				if (text2 != null)
+				string pending_end = this.wireElement;
+				if (pending_end != null)
 				{
-					if (!(text2 == "Sensor 1"))
+					if (pending_end != "Sensor 1")
 					{
-						if (!(text2 == "Sensor 2"))
+						if (pending_end != "Sensor 2")
 						{
-							if (!(text2 == "Sensor 3"))
+							if (pending_end != "Sensor 3")
 							{
-								if (!(text2 == "Sensor 4"))
+								if (pending_end != "Sensor 4")
 								{
-									if (!(text2 == "Sensor 5"))
+									if (pending_end != "Sensor 5")
 									{
-										if (!(text2 == "Sensor 6"))
+										if (pending_end != "Sensor 6")
 										{
-											if (!(text2 == "Sensor 7"))
+											if (pending_end != "Sensor 7")
 											{
-												if (!(text2 == "Sensor 8"))
+												if (pending_end != "Sensor 8")
 												{
-													if (!(text2 == "Fan 1"))
+													if (pending_end != "Fan 1")
 													{
-														if (!(text2 == "Fan 2"))
+														if (pending_end != "Fan 2")
 														{
-															if (text2 == "Fan 3")
+															if (pending_end == "Fan 3")
 															{
 																if (this.labWire.Text == "Sensor 1")
 																{
@@ -481,8 +480,7 @@ namespace FanControl
 			// truncates, a point count of 0 throws DivideByZeroException, and the int product
 			// overflows above 35791 minutes. Convert.ToInt32 rounds each decimal to the nearest
 			// integer.
-			int num = Convert.ToInt32(this.nud_dg_logtime.Value) * 60000 / Convert.ToInt32(this.nud_dg_maxpoints.Value);
-			this.timer_diagramm.Interval = (double)num;
+			this.timer_diagramm.Interval = Convert.ToInt32(this.nud_dg_logtime.Value) * 60000 / Convert.ToInt32(this.nud_dg_maxpoints.Value);
 			this.mydiag.max_datapoint = Convert.ToDouble(this.nud_dg_maxpoints.Value);
 		}
 		private void nud_dg_logtime_ValueChanged(object sender, EventArgs e)
@@ -495,8 +493,7 @@ namespace FanControl
 		/// </summary>
 		private void nud_dg_logtime_calc()
 		{
-			int num = Convert.ToInt32(this.nud_dg_logtime.Value) * 60000 / Convert.ToInt32(this.nud_dg_maxpoints.Value);
-			this.timer_diagramm.Interval = (double)num;
+			this.timer_diagramm.Interval = Convert.ToInt32(this.nud_dg_logtime.Value) * 60000 / Convert.ToInt32(this.nud_dg_maxpoints.Value);
 		}
 		private void chkbox_smoothline_CheckedChanged_1(object sender, EventArgs e)
 		{
@@ -514,13 +511,13 @@ namespace FanControl
 		}
 		private void nud_smoothfaktor_setup()
 		{
-			byte b = 0;
+			byte curve = 0;
 			// Indices 0 to 10 cover every curve: 0 to 7 are the sensors and 8 to 10 the fans,
 			// matching the colour setups.
-			while (b < 11)
+			while (curve < 11)
 			{
-				this.mydiag.set_smoothfactor(b, (float)this.nud_smoothfaktor.Value, ref this.zedGraphControl1);
-				b += 1;
+				this.mydiag.set_smoothfactor(curve, (float)this.nud_smoothfaktor.Value, ref this.zedGraphControl1);
+				curve += 1;
 			}
 		}
 		private void btn_change_color_1_Click(object sender, EventArgs e)
@@ -827,34 +824,34 @@ namespace FanControl
 		}
 		private void init_curvenames()
 		{
-			byte b = 0;
+			byte curve = 0;
 			// Names for all 11 curves, sensors 0 to 7 and fans 8 to 10, are read from the device.
-			while (b < 11)
+			while (curve < 11)
 			{
-				this.mydiag.set_curvename(b, this.myusb.read_sensorname(b), ref this.zedGraphControl1);
-				b += 1;
+				this.mydiag.set_curvename(curve, this.myusb.read_sensorname(curve), ref this.zedGraphControl1);
+				curve += 1;
 			}
 		}
 		private void format_temperature(byte Sensornummer, ref TextBox tb)
 		{
-			double num = this.myusb.read_temperature(Sensornummer);
-			double num2 = this.myusb.read_temp_diverence(Sensornummer);
-			int num3 = this.myusb.read_Ifactor(Sensornummer);
+			double temperature = this.myusb.read_temperature(Sensornummer);
+			double temp_difference = this.myusb.read_temp_diverence(Sensornummer);
+			int ifactor = this.myusb.read_Ifactor(Sensornummer);
 			// A reading of exactly 0.0 shows an empty box and keeps the previous colour.
-			if (num != 0.0)
+			if (temperature != 0.0)
 			{
 				// "#.0" gives one decimal and no leading zero, so 23.46 prints as "23.5" and 0.5
 				// as ".5". The decimal separator follows the current culture.
-				tb.Text = string.Format("{0:#.0}", num) + " °C";
+				tb.Text = string.Format("{0:#.0}", temperature) + " °C";
 				// The colour follows the sign of the temperature difference: green for unchanged,
 				// light blue for falling, red for rising.
-				if (num2 == 0.0)
+				if (temp_difference == 0.0)
 				{
 					tb.ForeColor = Color.LightGreen;
 				}
 				else
 				{
-					if (num2 < 0.0)
+					if (temp_difference < 0.0)
 					{
 						tb.ForeColor = Color.LightBlue;
 					}
@@ -865,12 +862,12 @@ namespace FanControl
 				}
 				// The prefix shows only the sign of the Ifactor value, for example "+|  23.5 °C"
 				// for any positive value.
-				if (num3 < 0)
+				if (ifactor < 0)
 				{
 					tb.Text = tb.Text.Insert(0, "-|  ");
 					return;
 				}
-				if (num3 > 0)
+				if (ifactor > 0)
 				{
 					tb.Text = tb.Text.Insert(0, "+|  ");
 					return;
